@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using EVDANO.Hsp;
-using EVDANO.Hsp.Util;
+using static EVDANO.Hsp.Util;
 
 /// <summary>
 /// Wraps one ranking held by the native plugin and addressed by rankingNum. Instance getters read

@@ -1,7 +1,7 @@
 using System;
 
 using EVDANO.Hsp;
-using EVDANO.Hsp.Util;
+using static EVDANO.Hsp.Util;
 
 /// <summary>
 /// Wraps one native score entry addressed by scoreNum. It owns that native number and its own

@@ -1,6 +1,6 @@
 using System;
 using EVDANO.Hsp;
-using EVDANO.Hsp.Util;
+using static EVDANO.Hsp.Util;
 
 /// <summary>
 /// Launch-time service data. LoadServiceProperties runs asynchronously, and the synchronous getters

@@ -558,8 +558,6 @@ public sealed class MsgCheckMailBoxAns : global::Google.ProtocolBuffers.Generate
     return new Builder(prototype);
   }
   
-  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class Builder: global::Google.ProtocolBuffers.GeneratedBuilderLite<MsgCheckMailBoxAns, Builder> {
     private bool resultIsReadOnly;
     private MsgCheckMailBoxAns result;

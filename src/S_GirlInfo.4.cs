@@ -4,7 +4,6 @@ using pb = global::Google.ProtocolBuffers;
 public sealed partial class S_GirlInfo : pb::GeneratedMessageLite<S_GirlInfo, S_GirlInfo.Builder> {
   #region Nested types
   public sealed partial class Builder : pb::GeneratedBuilderLite<S_GirlInfo, Builder> {
-    private S_GirlInfo result;
     #region persent_icon4
     public bool HasPresentIcon4 {
       get {

@@ -24,7 +24,7 @@ public sealed partial class MsgCarListAns : pb::GeneratedMessageLite<MsgCarListA
   private static readonly uint[] _msgCarListAnsFieldTags = new uint[] { 26, 32, 8, 16 };
   
   #region Extension registration
-  public static pb::GeneratedExtensionLite<global::Msg.entry, global::MsgCarListAns> Msg;
+  public static pb::GeneratedExtensionLite<global::entry, global::MsgCarListAns> Msg;
   #endregion
   #region Construction
   private MsgCarListAns() {}
@@ -50,7 +50,7 @@ public sealed partial class MsgCarListAns : pb::GeneratedMessageLite<MsgCarListA
   #endregion
   
   /// <summary>
-  /// Field number under which this message rides as an extension of Msg.entry.
+  /// Field number under which this message rides as an extension of entry.
   /// </summary>
   public const int MsgFieldNumber = 247;
   public const int SeqFieldNumber = 1;
@@ -474,7 +474,7 @@ public sealed partial class MsgDrawCarReq : pb::GeneratedMessageLite<MsgDrawCarR
   private static readonly uint[] _msgDrawCarReqFieldTags = new uint[] { 18, 26, 8 };
   
   #region Extension registration
-  public static pb::GeneratedExtensionLite<global::Msg.entry, global::MsgDrawCarReq> Msg;
+  public static pb::GeneratedExtensionLite<global::entry, global::MsgDrawCarReq> Msg;
   #endregion
   #region Construction
   private MsgDrawCarReq() {}
@@ -498,7 +498,7 @@ public sealed partial class MsgDrawCarReq : pb::GeneratedMessageLite<MsgDrawCarR
   #endregion
   
   /// <summary>
-  /// Extension field number of this request within Msg.entry.
+  /// Extension field number of this request within entry.
   /// </summary>
   public const int MsgFieldNumber = 250;
   public const int SeqFieldNumber = 1;

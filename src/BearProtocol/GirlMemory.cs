@@ -25,7 +25,7 @@ namespace BearProtocol {
     private static readonly uint[] _girlMemoryFieldTags = new uint[] { 32, 10 };
 
     public const int MemoryFieldNumber = 1;
-    private pbc::PopsicleList<global::BearProtocol.MemoryState> memory_ = new pbc::PopsicleList<global::BearProtocol.MemoryState>();
+    private pbc::PopsicleList<global::MemoryState> memory_ = new pbc::PopsicleList<global::MemoryState>();
     public const int GirlidFieldNumber = 4;
     private bool hasGirlid;
     private int girlid_;
@@ -49,13 +49,13 @@ namespace BearProtocol {
       get { return girlid_; }
     }
 
-    public scg::IList<global::BearProtocol.MemoryState> MemoryList {
+    public scg::IList<global::MemoryState> MemoryList {
       get { return memory_; }
     }
     public int MemoryCount {
       get { return memory_.Count; }
     }
-    public global::BearProtocol.MemoryState GetMemory(int index) {
+    public global::MemoryState GetMemory(int index) {
       return memory_[index];
     }
 
@@ -99,7 +99,7 @@ namespace BearProtocol {
         }
         // Each element costs its tag, a varint length and its own size, so an empty list adds
         // nothing.
-        foreach (global::BearProtocol.MemoryState element in MemoryList) {
+        foreach (global::MemoryState element in MemoryList) {
           size += pb::CodedOutputStream.ComputeMessageSize(1, element);
         }
         
@@ -269,7 +269,7 @@ namespace BearProtocol {
               break;
             }
             case 10: {
-              input.ReadMessageArray(tag, field_name, result.memory_, global::BearProtocol.MemoryState.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.memory_, global::MemoryState.DefaultInstance, extensionRegistry);
               break;
             }
             case 32: {
@@ -308,40 +308,40 @@ namespace BearProtocol {
       /// <summary>
       /// Getting this list makes the builder mutable, even if the caller only reads it.
       /// </summary>
-      public pbc::IPopsicleList<global::BearProtocol.MemoryState> MemoryList {
+      public pbc::IPopsicleList<global::MemoryState> MemoryList {
         get { return PrepareBuilder().memory_; }
       }
       public int MemoryCount {
         get { return result.MemoryCount; }
       }
-      public global::BearProtocol.MemoryState GetMemory(int index) {
+      public global::MemoryState GetMemory(int index) {
         return result.GetMemory(index);
       }
-      public Builder SetMemory(int index, global::BearProtocol.MemoryState value) {
+      public Builder SetMemory(int index, global::MemoryState value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.memory_[index] = value;
         return this;
       }
-      public Builder SetMemory(int index, global::BearProtocol.MemoryState.Builder builderForValue) {
+      public Builder SetMemory(int index, global::MemoryState.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.memory_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddMemory(global::BearProtocol.MemoryState value) {
+      public Builder AddMemory(global::MemoryState value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.memory_.Add(value);
         return this;
       }
-      public Builder AddMemory(global::BearProtocol.MemoryState.Builder builderForValue) {
+      public Builder AddMemory(global::MemoryState.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.memory_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeMemory(scg::IEnumerable<global::BearProtocol.MemoryState> values) {
+      public Builder AddRangeMemory(scg::IEnumerable<global::MemoryState> values) {
         PrepareBuilder();
         result.memory_.Add(values);
         return this;
@@ -356,7 +356,7 @@ namespace BearProtocol {
     /// Touching the descriptor forces Msg's static setup to run before this type is used.
     /// </summary>
     static GirlMemory() {
-      object.ReferenceEquals(global::BearProtocol.Msg.Descriptor, null);
+      object.ReferenceEquals(global::Msg.Descriptor, null);
     }
   }
   

@@ -3,7 +3,6 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using pbco = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace BearProtocol {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
   public sealed class GirlMemorySet : pb::GeneratedMessageLite<GirlMemorySet, GirlMemorySet.Builder> {
@@ -189,7 +188,7 @@ namespace BearProtocol {
       }
 
       public override GirlMemorySet DefaultInstanceForType {
-        get { return global::BearProtocol.GirlMemorySet.DefaultInstance; }
+        get { return global::GirlMemorySet.DefaultInstance; }
       }
       
       /// <summary>
@@ -216,7 +215,7 @@ namespace BearProtocol {
       public override Builder MergeFrom(GirlMemorySet other) {
         // Merging the shared empty instance changes nothing, so it returns early without making a
         // copy.
-        if (other == global::BearProtocol.GirlMemorySet.DefaultInstance) return this;
+        if (other == global::GirlMemorySet.DefaultInstance) return this;
         PrepareBuilder();
         if (other.girlMemory_.Count != 0) {
           // Records are appended, so merging the same set twice doubles the list; version is
@@ -351,8 +350,7 @@ namespace BearProtocol {
     /// Referencing Msg.Descriptor runs Msg's static initializer before this type is first used.
     /// </summary>
     static GirlMemorySet() {
-      object.ReferenceEquals(global::BearProtocol.Msg.Descriptor, null);
+      object.ReferenceEquals(global::Msg.Descriptor, null);
     }
   }
   
-}

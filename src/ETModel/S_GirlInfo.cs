@@ -5,10 +5,7 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace ETModel {
   
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
   public sealed partial class S_GirlInfo : pb::GeneratedMessageLite<S_GirlInfo, S_GirlInfo.Builder> {
     
     /// <summary>
@@ -196,8 +193,8 @@ namespace ETModel {
     /// returned instead, so callers must check HasGirlTouchAction to tell a real value from the
     /// default.
     /// </summary>
-    public global::ETModel.S_GirlTouchAction GirlTouchAction {
-      get { return girlTouchAction_ ?? global::ETModel.S_GirlTouchAction.DefaultInstance; }
+    public global::S_GirlTouchAction GirlTouchAction {
+      get { return girlTouchAction_ ?? global::S_GirlTouchAction.DefaultInstance; }
     }
     
     public bool HasAttrBias {
@@ -330,7 +327,7 @@ namespace ETModel {
     /// Exposes the stored list itself rather than a copy, and it is empty rather than null when
     /// nothing was added.
     /// </summary>
-    public scg::IList<global::ETModel.S_GirlExpansionCritSet> SGirlExpansionCritSetList {
+    public scg::IList<global::S_GirlExpansionCritSet> SGirlExpansionCritSetList {
       get { return sGirlExpansionCritSet_; }
     }
     public int SGirlExpansionCritSetCount {
@@ -339,7 +336,7 @@ namespace ETModel {
     /// <summary>
     /// Throws for an index below zero or at or above SGirlExpansionCritSetCount.
     /// </summary>
-    public global::ETModel.S_GirlExpansionCritSet GetSGirlExpansionCritSet(int index) {
+    public global::S_GirlExpansionCritSet GetSGirlExpansionCritSet(int index) {
       return sGirlExpansionCritSet_[index];
     }
     
@@ -750,5 +747,4 @@ namespace ETModel {
       }
     }
   }
-}
 #endregion

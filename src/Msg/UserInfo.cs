@@ -2,7 +2,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace Msg {
   #region Messages
 
   /// <summary>
@@ -144,14 +143,14 @@ namespace Msg {
     
     public const int PassengerAttrFieldNumber = 14;
     private bool hasPassengerAttr;
-    private global::Msg.CarAttributes passengerAttr_;
+    private global::CarAttributes passengerAttr_;
     public bool HasPassengerAttr {
       get { return hasPassengerAttr; }
     }
-    public global::Msg.CarAttributes PassengerAttr {
+    public global::CarAttributes PassengerAttr {
       // Never returns null. When unset it gives the shared empty CarAttributes, so check
       // HasPassengerAttr to tell unset from an empty value.
-      get { return passengerAttr_ ?? global::Msg.CarAttributes.DefaultInstance; }
+      get { return passengerAttr_ ?? global::CarAttributes.DefaultInstance; }
     }
     
     public const int FuelbonusFieldNumber = 17;
@@ -226,14 +225,14 @@ namespace Msg {
     
     public const int LevelUpFieldNumber = 24;
     private bool hasLevelUp;
-    private global::Msg.LevelUpInfo levelUp_;
+    private global::LevelUpInfo levelUp_;
     public bool HasLevelUp {
       get { return hasLevelUp; }
     }
-    public global::Msg.LevelUpInfo LevelUp {
+    public global::LevelUpInfo LevelUp {
       // Never returns null. When unset it gives the shared empty LevelUpInfo, so check HasLevelUp
       // to tell unset from an empty value.
-      get { return levelUp_ ?? global::Msg.LevelUpInfo.DefaultInstance; }
+      get { return levelUp_ ?? global::LevelUpInfo.DefaultInstance; }
     }
     
     public const int SocialPointFieldNumber = 25;
@@ -726,7 +725,7 @@ namespace Msg {
       }
       
       public override UserInfo DefaultInstanceForType {
-        get { return global::Msg.UserInfo.DefaultInstance; }
+        get { return global::UserInfo.DefaultInstance; }
       }
       
       /// <summary>
@@ -757,7 +756,7 @@ namespace Msg {
       public override Builder MergeFrom(UserInfo other) {
         // Reference comparison with the default instance: merging an empty default changes
         // nothing, so the copy in PrepareBuilder is skipped.
-        if (other == global::Msg.UserInfo.DefaultInstance) return this;
+        if (other == global::UserInfo.DefaultInstance) return this;
         PrepareBuilder();
         // Only fields marked present in other are taken. An absent field in other never clears a
         // value already set here.
@@ -953,7 +952,7 @@ namespace Msg {
             // content is merged with the new occurrence rather than replaced, following protobuf
             // rules for repeated sub-messages.
             case 114: {
-              global::Msg.CarAttributes.Builder subBuilder = global::Msg.CarAttributes.CreateBuilder();
+              global::CarAttributes.Builder subBuilder = global::CarAttributes.CreateBuilder();
               if (result.hasPassengerAttr) {
                 subBuilder.MergeFrom(PassengerAttr);
               }
@@ -995,7 +994,7 @@ namespace Msg {
             // 194 = field 24 << 3 | 2. An earlier LevelUp is merged with this one, the same way as
             // passengerAttr.
             case 194: {
-              global::Msg.LevelUpInfo.Builder subBuilder = global::Msg.LevelUpInfo.CreateBuilder();
+              global::LevelUpInfo.Builder subBuilder = global::LevelUpInfo.CreateBuilder();
               if (result.hasLevelUp) {
                 subBuilder.MergeFrom(LevelUp);
               }
@@ -1270,18 +1269,18 @@ namespace Msg {
       public bool HasPassengerAttr {
         get { return result.hasPassengerAttr; }
       }
-      public global::Msg.CarAttributes PassengerAttr {
+      public global::CarAttributes PassengerAttr {
         get { return result.PassengerAttr; }
         set { SetPassengerAttr(value); }
       }
-      public Builder SetPassengerAttr(global::Msg.CarAttributes value) {
+      public Builder SetPassengerAttr(global::CarAttributes value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasPassengerAttr = true;
         result.passengerAttr_ = value;
         return this;
       }
-      public Builder SetPassengerAttr(global::Msg.CarAttributes.Builder builderForValue) {
+      public Builder SetPassengerAttr(global::CarAttributes.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasPassengerAttr = true;
@@ -1294,14 +1293,14 @@ namespace Msg {
       /// If a non-default value is already present, the two are combined with the fields of value
       /// winning. Otherwise value is stored as given, without a copy.
       /// </summary>
-      public Builder MergePassengerAttr(global::Msg.CarAttributes value) {
+      public Builder MergePassengerAttr(global::CarAttributes value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // The reference check against DefaultInstance avoids building a merged copy when there is
         // nothing yet to merge into.
         if (result.hasPassengerAttr &&
-            result.passengerAttr_ != global::Msg.CarAttributes.DefaultInstance) {
-            result.passengerAttr_ = global::Msg.CarAttributes.CreateBuilder(result.passengerAttr_).MergeFrom(value).BuildPartial();
+            result.passengerAttr_ != global::CarAttributes.DefaultInstance) {
+            result.passengerAttr_ = global::CarAttributes.CreateBuilder(result.passengerAttr_).MergeFrom(value).BuildPartial();
         } else {
           result.passengerAttr_ = value;
         }
@@ -1460,18 +1459,18 @@ namespace Msg {
       public bool HasLevelUp {
         get { return result.hasLevelUp; }
       }
-      public global::Msg.LevelUpInfo LevelUp {
+      public global::LevelUpInfo LevelUp {
         get { return result.LevelUp; }
         set { SetLevelUp(value); }
       }
-      public Builder SetLevelUp(global::Msg.LevelUpInfo value) {
+      public Builder SetLevelUp(global::LevelUpInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasLevelUp = true;
         result.levelUp_ = value;
         return this;
       }
-      public Builder SetLevelUp(global::Msg.LevelUpInfo.Builder builderForValue) {
+      public Builder SetLevelUp(global::LevelUpInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasLevelUp = true;
@@ -1483,12 +1482,12 @@ namespace Msg {
       /// Same merge rule as MergePassengerAttr: the fields of value win over an existing
       /// non-default LevelUp, and value is otherwise stored as given.
       /// </summary>
-      public Builder MergeLevelUp(global::Msg.LevelUpInfo value) {
+      public Builder MergeLevelUp(global::LevelUpInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasLevelUp &&
-            result.levelUp_ != global::Msg.LevelUpInfo.DefaultInstance) {
-            result.levelUp_ = global::Msg.LevelUpInfo.CreateBuilder(result.levelUp_).MergeFrom(value).BuildPartial();
+            result.levelUp_ != global::LevelUpInfo.DefaultInstance) {
+            result.levelUp_ = global::LevelUpInfo.CreateBuilder(result.levelUp_).MergeFrom(value).BuildPartial();
         } else {
           result.levelUp_ = value;
         }
@@ -1746,11 +1745,11 @@ namespace Msg {
     }
     
     /// <summary>
-    /// Touching Msg.Msg.Descriptor forces that type's static initialization before this class is
+    /// Touching Msg.Descriptor forces that type's static initialization before this class is
     /// used. The comparison result itself is discarded.
     /// </summary>
     static UserInfo() {
-      object.ReferenceEquals(global::Msg.Msg.Descriptor, null);
+      object.ReferenceEquals(global::Msg.Descriptor, null);
     }
     
     /// <summary>
@@ -1777,4 +1776,3 @@ namespace Msg {
   
   #endregion
   
-}

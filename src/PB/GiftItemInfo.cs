@@ -67,13 +67,13 @@ namespace PB {
         if (hasDeltaInfo) {
           size += pb::CodedOutputStream.ComputeMessageSize(1, DeltaInfo);
         }
-        foreach (global::PB.CarInfo element in CarInfoList) {
+        foreach (global::CarInfo element in CarInfoList) {
           size += pb::CodedOutputStream.ComputeMessageSize(2, element);
         }
-        foreach (global::PB.ItemInfo element in ItemInfoList) {
+        foreach (global::ItemInfo element in ItemInfoList) {
           size += pb::CodedOutputStream.ComputeMessageSize(3, element);
         }
-        foreach (global::PB.GirlItemInfo element in GirlItemInfoList) {
+        foreach (global::GirlItemInfo element in GirlItemInfoList) {
           size += pb::CodedOutputStream.ComputeMessageSize(4, element);
         }
         memoizedSerializedSize = size;
@@ -258,7 +258,7 @@ namespace PB {
               break;
             }
             case 10: {
-              global::PB.UserDeltaInfo.Builder subBuilder = global::PB.UserDeltaInfo.CreateBuilder();
+              global::UserDeltaInfo.Builder subBuilder = global::UserDeltaInfo.CreateBuilder();
               // A repeated deltaInfo on the wire merges into the value already read instead of
               // replacing it, as the binary format requires for singular message fields.
               if (result.hasDeltaInfo) {
@@ -269,15 +269,15 @@ namespace PB {
               break;
             }
             case 18: {
-              input.ReadMessageArray(tag, field_name, result.carInfo_, global::PB.CarInfo.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.carInfo_, global::CarInfo.DefaultInstance, extensionRegistry);
               break;
             }
             case 26: {
-              input.ReadMessageArray(tag, field_name, result.itemInfo_, global::PB.ItemInfo.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.itemInfo_, global::ItemInfo.DefaultInstance, extensionRegistry);
               break;
             }
             case 34: {
-              input.ReadMessageArray(tag, field_name, result.girlItemInfo_, global::PB.GirlItemInfo.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.girlItemInfo_, global::GirlItemInfo.DefaultInstance, extensionRegistry);
               break;
             }
           }
@@ -291,32 +291,32 @@ namespace PB {
       public bool HasDeltaInfo {
         get { return result.hasDeltaInfo; }
       }
-      public global::PB.UserDeltaInfo DeltaInfo {
+      public global::UserDeltaInfo DeltaInfo {
         get { return result.DeltaInfo; }
         set { SetDeltaInfo(value); }
       }
-      public Builder SetDeltaInfo(global::PB.UserDeltaInfo value) {
+      public Builder SetDeltaInfo(global::UserDeltaInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasDeltaInfo = true;
         result.deltaInfo_ = value;
         return this;
       }
-      public Builder SetDeltaInfo(global::PB.UserDeltaInfo.Builder builderForValue) {
+      public Builder SetDeltaInfo(global::UserDeltaInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasDeltaInfo = true;
         result.deltaInfo_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeDeltaInfo(global::PB.UserDeltaInfo value) {
+      public Builder MergeDeltaInfo(global::UserDeltaInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // Merging into the default instance is the same as taking the new value, so the value is
         // used directly and no builder is created.
         if (result.hasDeltaInfo &&
-            result.deltaInfo_ != global::PB.UserDeltaInfo.DefaultInstance) {
-            result.deltaInfo_ = global::PB.UserDeltaInfo.CreateBuilder(result.deltaInfo_).MergeFrom(value).BuildPartial();
+            result.deltaInfo_ != global::UserDeltaInfo.DefaultInstance) {
+            result.deltaInfo_ = global::UserDeltaInfo.CreateBuilder(result.deltaInfo_).MergeFrom(value).BuildPartial();
         } else {
           result.deltaInfo_ = value;
         }
@@ -335,7 +335,7 @@ namespace PB {
       /// Returns the live list of the builder's result, so callers can change it in place; taking
       /// it forces a private copy first.
       /// </summary>
-      public pbc::IPopsicleList<global::PB.CarInfo> CarInfoList {
+      public pbc::IPopsicleList<global::CarInfo> CarInfoList {
         get { return PrepareBuilder().carInfo_; }
       }
       /// <summary>
@@ -345,29 +345,29 @@ namespace PB {
       public int CarInfoCount {
         get { return result.CarInfoCount; }
       }
-      public global::PB.CarInfo GetCarInfo(int index) {
+      public global::CarInfo GetCarInfo(int index) {
         return result.GetCarInfo(index);
       }
-      public Builder SetCarInfo(int index, global::PB.CarInfo value) {
+      public Builder SetCarInfo(int index, global::CarInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // The index must already exist; this replaces an entry and never grows the list.
         result.carInfo_[index] = value;
         return this;
       }
-      public Builder SetCarInfo(int index, global::PB.CarInfo.Builder builderForValue) {
+      public Builder SetCarInfo(int index, global::CarInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.carInfo_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddCarInfo(global::PB.CarInfo value) {
+      public Builder AddCarInfo(global::CarInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.carInfo_.Add(value);
         return this;
       }
-      public Builder AddCarInfo(global::PB.CarInfo.Builder builderForValue) {
+      public Builder AddCarInfo(global::CarInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.carInfo_.Add(builderForValue.Build());
@@ -376,7 +376,7 @@ namespace PB {
       /// <summary>
       /// The range is appended to any entries already present.
       /// </summary>
-      public Builder AddRangeCarInfo(scg::IEnumerable<global::PB.CarInfo> values) {
+      public Builder AddRangeCarInfo(scg::IEnumerable<global::CarInfo> values) {
         PrepareBuilder();
         result.carInfo_.Add(values);
         return this;
@@ -387,40 +387,40 @@ namespace PB {
         return this;
       }
       
-      public pbc::IPopsicleList<global::PB.ItemInfo> ItemInfoList {
+      public pbc::IPopsicleList<global::ItemInfo> ItemInfoList {
         get { return PrepareBuilder().itemInfo_; }
       }
       public int ItemInfoCount {
         get { return result.ItemInfoCount; }
       }
-      public global::PB.ItemInfo GetItemInfo(int index) {
+      public global::ItemInfo GetItemInfo(int index) {
         return result.GetItemInfo(index);
       }
-      public Builder SetItemInfo(int index, global::PB.ItemInfo value) {
+      public Builder SetItemInfo(int index, global::ItemInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.itemInfo_[index] = value;
         return this;
       }
-      public Builder SetItemInfo(int index, global::PB.ItemInfo.Builder builderForValue) {
+      public Builder SetItemInfo(int index, global::ItemInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.itemInfo_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddItemInfo(global::PB.ItemInfo value) {
+      public Builder AddItemInfo(global::ItemInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.itemInfo_.Add(value);
         return this;
       }
-      public Builder AddItemInfo(global::PB.ItemInfo.Builder builderForValue) {
+      public Builder AddItemInfo(global::ItemInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.itemInfo_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeItemInfo(scg::IEnumerable<global::PB.ItemInfo> values) {
+      public Builder AddRangeItemInfo(scg::IEnumerable<global::ItemInfo> values) {
         PrepareBuilder();
         result.itemInfo_.Add(values);
         return this;
@@ -431,40 +431,40 @@ namespace PB {
         return this;
       }
       
-      public pbc::IPopsicleList<global::PB.GirlItemInfo> GirlItemInfoList {
+      public pbc::IPopsicleList<global::GirlItemInfo> GirlItemInfoList {
         get { return PrepareBuilder().girlItemInfo_; }
       }
       public int GirlItemInfoCount {
         get { return result.GirlItemInfoCount; }
       }
-      public global::PB.GirlItemInfo GetGirlItemInfo(int index) {
+      public global::GirlItemInfo GetGirlItemInfo(int index) {
         return result.GetGirlItemInfo(index);
       }
-      public Builder SetGirlItemInfo(int index, global::PB.GirlItemInfo value) {
+      public Builder SetGirlItemInfo(int index, global::GirlItemInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.girlItemInfo_[index] = value;
         return this;
       }
-      public Builder SetGirlItemInfo(int index, global::PB.GirlItemInfo.Builder builderForValue) {
+      public Builder SetGirlItemInfo(int index, global::GirlItemInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.girlItemInfo_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddGirlItemInfo(global::PB.GirlItemInfo value) {
+      public Builder AddGirlItemInfo(global::GirlItemInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.girlItemInfo_.Add(value);
         return this;
       }
-      public Builder AddGirlItemInfo(global::PB.GirlItemInfo.Builder builderForValue) {
+      public Builder AddGirlItemInfo(global::GirlItemInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.girlItemInfo_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeGirlItemInfo(scg::IEnumerable<global::PB.GirlItemInfo> values) {
+      public Builder AddRangeGirlItemInfo(scg::IEnumerable<global::GirlItemInfo> values) {
         PrepareBuilder();
         result.girlItemInfo_.Add(values);
         return this;
@@ -480,52 +480,52 @@ namespace PB {
     
     public const int DeltaInfoFieldNumber = 1;
     private bool hasDeltaInfo;
-    private global::PB.UserDeltaInfo deltaInfo_;
+    private global::UserDeltaInfo deltaInfo_;
     public bool HasDeltaInfo {
       get { return hasDeltaInfo; }
     }
-    public global::PB.UserDeltaInfo DeltaInfo {
+    public global::UserDeltaInfo DeltaInfo {
       // Never returns null: an unset field reads as the default instance, so check HasDeltaInfo to
       // tell unset from empty.
-      get { return deltaInfo_ ?? global::PB.UserDeltaInfo.DefaultInstance; }
+      get { return deltaInfo_ ?? global::UserDeltaInfo.DefaultInstance; }
     }
 
     public const int CarInfoFieldNumber = 2;
-    private pbc::PopsicleList<global::PB.CarInfo> carInfo_ = new pbc::PopsicleList<global::PB.CarInfo>();
+    private pbc::PopsicleList<global::CarInfo> carInfo_ = new pbc::PopsicleList<global::CarInfo>();
     /// <summary>
     /// On a built message this list is frozen, so adding or removing entries through it fails.
     /// </summary>
-    public scg::IList<global::PB.CarInfo> CarInfoList {
+    public scg::IList<global::CarInfo> CarInfoList {
       get { return carInfo_; }
     }
     public int CarInfoCount {
       get { return carInfo_.Count; }
     }
-    public global::PB.CarInfo GetCarInfo(int index) {
+    public global::CarInfo GetCarInfo(int index) {
       return carInfo_[index];
     }
 
     public const int ItemInfoFieldNumber = 3;
-    private pbc::PopsicleList<global::PB.ItemInfo> itemInfo_ = new pbc::PopsicleList<global::PB.ItemInfo>();
-    public scg::IList<global::PB.ItemInfo> ItemInfoList {
+    private pbc::PopsicleList<global::ItemInfo> itemInfo_ = new pbc::PopsicleList<global::ItemInfo>();
+    public scg::IList<global::ItemInfo> ItemInfoList {
       get { return itemInfo_; }
     }
     public int ItemInfoCount {
       get { return itemInfo_.Count; }
     }
-    public global::PB.ItemInfo GetItemInfo(int index) {
+    public global::ItemInfo GetItemInfo(int index) {
       return itemInfo_[index];
     }
 
     public const int GirlItemInfoFieldNumber = 4;
-    private pbc::PopsicleList<global::PB.GirlItemInfo> girlItemInfo_ = new pbc::PopsicleList<global::PB.GirlItemInfo>();
-    public scg::IList<global::PB.GirlItemInfo> GirlItemInfoList {
+    private pbc::PopsicleList<global::GirlItemInfo> girlItemInfo_ = new pbc::PopsicleList<global::GirlItemInfo>();
+    public scg::IList<global::GirlItemInfo> GirlItemInfoList {
       get { return girlItemInfo_; }
     }
     public int GirlItemInfoCount {
       get { return girlItemInfo_.Count; }
     }
-    public global::PB.GirlItemInfo GetGirlItemInfo(int index) {
+    public global::GirlItemInfo GetGirlItemInfo(int index) {
       return girlItemInfo_[index];
     }
     
@@ -554,7 +554,7 @@ namespace PB {
 
     static GiftItemInfo() {
       // Touches the file descriptor so its static setup runs before this message type is used.
-      object.ReferenceEquals(global::PB.Msg.Descriptor, null);
+      object.ReferenceEquals(global::Msg.Descriptor, null);
     }
     
   }

@@ -5,7 +5,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace Proto {
   #region Messages
 
   public sealed partial class S_GirlInfo : pb::GeneratedMessageLite<S_GirlInfo, S_GirlInfo.Builder> {
@@ -23,7 +22,7 @@ namespace Proto {
         // could change nothing, so the method returns before PrepareBuilder runs. A different
         // instance that simply has no fields set still goes through every check below and ends in
         // the same state.
-        if ((object) other == (object) global::Proto.S_GirlInfo.DefaultInstance) return this;
+        if ((object) other == (object) global::S_GirlInfo.DefaultInstance) return this;
         // Must run before the first write to result. Every setter and clear method below also
         // calls it first.
         PrepareBuilder();
@@ -828,7 +827,7 @@ namespace Proto {
             case 762: {
               // The new sub-builder is seeded with the current touch action. A second occurrence
               // of field 95 in the input therefore merges into the first instead of discarding it.
-              global::Proto.S_GirlTouchAction.Builder subBuilder = global::Proto.S_GirlTouchAction.CreateBuilder();
+              global::S_GirlTouchAction.Builder subBuilder = global::S_GirlTouchAction.CreateBuilder();
               if (result.hasGirlTouchAction) {
                 subBuilder.MergeFrom(GirlTouchAction);
               }
@@ -917,7 +916,7 @@ namespace Proto {
             // appended to the list, and S_GirlExpansionCritSet's default instance serves as the
             // prototype for reading entries.
             case 962: {
-              input.ReadMessageArray(tag, field_name, result.sGirlExpansionCritSet_, global::Proto.S_GirlExpansionCritSet.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.sGirlExpansionCritSet_, global::S_GirlExpansionCritSet.DefaultInstance, extensionRegistry);
               break;
             }
             // 968 = 121 << 3 and 976 = 122 << 3, which are fields 121 and 122 as varints.
@@ -1133,6 +1132,5 @@ namespace Proto {
     
   }
   #endregion
-}
 
 #endregion Designer generated code

@@ -1,7 +1,3 @@
-namespace Protocol_Nwp
-{
-  namespace RegionInfo
-  {
     #region Designer generated code
 
     using pb = global::Google.ProtocolBuffers;
@@ -18,7 +14,7 @@ namespace Protocol_Nwp
         defaultInstance = new RegionInfo().MakeReadOnly();
         _regionInfoFieldNames = new string[] { "end", "radius", "start", "type"};
         _regionInfoFieldTags = new uint[] { 29, 37, 21, 8};
-        object.ReferenceEquals(global::Protocol_Nwp.RegionInfo.CommonType.Descriptor, null);
+        object.ReferenceEquals(global::CommonType.Descriptor, null);
       }
       
       public static RegionInfo DefaultInstance {
@@ -202,7 +198,7 @@ namespace Protocol_Nwp
         }
         
         public override RegionInfo DefaultInstanceForType {
-          get { return global::Protocol_Nwp.RegionInfo.RegionInfo.DefaultInstance; }
+          get { return global::RegionInfo.DefaultInstance; }
         }
         
         public override RegionInfo BuildPartial() {
@@ -223,7 +219,7 @@ namespace Protocol_Nwp
         }
         
         public override Builder MergeFrom(RegionInfo other) {
-          if (other == global::Protocol_Nwp.RegionInfo.RegionInfo.DefaultInstance) return this;
+          if (other == global::RegionInfo.DefaultInstance) return this;
           PrepareBuilder();
           if (other.HasType) {
             Type = other.Type;
@@ -377,6 +373,4 @@ namespace Protocol_Nwp
     
     #endregion
     
-  }
   
-}

@@ -10,7 +10,14 @@ namespace EVDANO.Hsp
 	{
 		DEV = 0,
 		STG,
-		PRD
+		PRD,
+		ALPHA_KR,
+		ALPHA_JP,
+		ALPHA_US,
+		KAKAOGAME,
+		REAL_KR,
+		REAL_JP,
+		REAL_US
 	}
 
 	/// <summary>

@@ -2,7 +2,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace GameReceive.protobuf {
   
   public sealed partial class S_GirlInfo : pb::GeneratedMessageLite<S_GirlInfo, S_GirlInfo.Builder> {
     public sealed partial class Builder : pb::GeneratedBuilderLite<S_GirlInfo, Builder> {
@@ -1127,4 +1126,3 @@ namespace GameReceive.protobuf {
     }
   }
   
-}

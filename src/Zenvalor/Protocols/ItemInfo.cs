@@ -5,7 +5,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace Zenvalor.Protocols {
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
@@ -32,7 +31,7 @@ namespace Zenvalor.Protocols {
     static ItemInfo() {
       // This line only touches Msg.Descriptor, so that type's static initialisation runs before
       // ItemInfo is used. The comparison result is discarded.
-      object.ReferenceEquals(global::Zenvalor.Protocols.Msg.Descriptor, null);
+      object.ReferenceEquals(global::Msg.Descriptor, null);
     }
     #region Constructors
     private ItemInfo() {
@@ -127,7 +126,7 @@ namespace Zenvalor.Protocols {
     
     public const int AttributesFieldNumber = 9;
     private bool hasAttributes;
-    private global::Zenvalor.Protocols.CarAttributes attributes_;
+    private global::CarAttributes attributes_;
     public bool HasAttributes {
       get { return hasAttributes; }
     }
@@ -135,8 +134,8 @@ namespace Zenvalor.Protocols {
     /// A missing or cleared Attributes never comes back as null. Use HasAttributes to tell an empty
     /// value from an absent one.
     /// </summary>
-    public global::Zenvalor.Protocols.CarAttributes Attributes {
-      get { return attributes_ ?? global::Zenvalor.Protocols.CarAttributes.DefaultInstance; }
+    public global::CarAttributes Attributes {
+      get { return attributes_ ?? global::CarAttributes.DefaultInstance; }
     }
     
     public const int ItemLevelFieldNumber = 10;
@@ -525,7 +524,7 @@ namespace Zenvalor.Protocols {
       }
       
       public override ItemInfo DefaultInstanceForType {
-        get { return global::Zenvalor.Protocols.ItemInfo.DefaultInstance; }
+        get { return global::ItemInfo.DefaultInstance; }
       }
       
       /// <summary>
@@ -556,7 +555,7 @@ namespace Zenvalor.Protocols {
       public override Builder MergeFrom(ItemInfo other) {
         // Merging the default instance is a no-op, so it returns early and avoids an unneeded
         // copy.
-        if (other == global::Zenvalor.Protocols.ItemInfo.DefaultInstance) return this;
+        if (other == global::ItemInfo.DefaultInstance) return this;
         PrepareBuilder();
         // Only fields marked present in other overwrite this builder. Absent fields keep their
         // current values, even when other holds 0.
@@ -692,7 +691,7 @@ namespace Zenvalor.Protocols {
             // A repeated Attributes field is merged into the value already read, not replaced.
             // This matches how MergeAttributes combines messages.
             case 74: {
-              global::Zenvalor.Protocols.CarAttributes.Builder subBuilder = global::Zenvalor.Protocols.CarAttributes.CreateBuilder();
+              global::CarAttributes.Builder subBuilder = global::CarAttributes.CreateBuilder();
               if (result.hasAttributes) {
                 subBuilder.MergeFrom(Attributes);
               }
@@ -898,11 +897,11 @@ namespace Zenvalor.Protocols {
       public bool HasAttributes {
         get { return result.hasAttributes; }
       }
-      public global::Zenvalor.Protocols.CarAttributes Attributes {
+      public global::CarAttributes Attributes {
         get { return result.Attributes; }
         set { SetAttributes(value); }
       }
-      public Builder SetAttributes(global::Zenvalor.Protocols.CarAttributes value) {
+      public Builder SetAttributes(global::CarAttributes value) {
         // Null is rejected. To remove Attributes, use ClearAttributes.
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
@@ -914,7 +913,7 @@ namespace Zenvalor.Protocols {
       /// Build is called on the nested builder here. SetAttributes(value) stores the given message
       /// instance directly.
       /// </summary>
-      public Builder SetAttributes(global::Zenvalor.Protocols.CarAttributes.Builder builderForValue) {
+      public Builder SetAttributes(global::CarAttributes.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasAttributes = true;
@@ -926,12 +925,12 @@ namespace Zenvalor.Protocols {
       /// as-is. Otherwise the two are merged into a new message, and the existing instance is not
       /// mutated.
       /// </summary>
-      public Builder MergeAttributes(global::Zenvalor.Protocols.CarAttributes value) {
+      public Builder MergeAttributes(global::CarAttributes value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasAttributes &&
-            result.attributes_ != global::Zenvalor.Protocols.CarAttributes.DefaultInstance) {
-            result.attributes_ = global::Zenvalor.Protocols.CarAttributes.CreateBuilder(result.attributes_).MergeFrom(value).BuildPartial();
+            result.attributes_ != global::CarAttributes.DefaultInstance) {
+            result.attributes_ = global::CarAttributes.CreateBuilder(result.attributes_).MergeFrom(value).BuildPartial();
         } else {
           result.attributes_ = value;
         }
@@ -1172,5 +1171,4 @@ namespace Zenvalor.Protocols {
   }
   #endregion
   
-}
 #endregion Designer generated code

@@ -1,7 +1,6 @@
 using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using scg = global::System.Collections.Generic;
-namespace Assets.Scripts.Net {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
   public sealed class S_Parts : pb::GeneratedMessageLite<S_Parts, S_Parts.Builder> {
@@ -39,14 +38,14 @@ namespace Assets.Scripts.Net {
     }
 
     public const int PartFieldNumber = 1;
-    private pbc::PopsicleList<global::Assets.Scripts.Net.S_Part> part_ = new pbc::PopsicleList<global::Assets.Scripts.Net.S_Part>();
-    public scg::IList<global::Assets.Scripts.Net.S_Part> PartList {
+    private pbc::PopsicleList<global::S_Part> part_ = new pbc::PopsicleList<global::S_Part>();
+    public scg::IList<global::S_Part> PartList {
       get { return part_; }
     }
     public int PartCount {
       get { return part_.Count; }
     }
-    public global::Assets.Scripts.Net.S_Part GetPart(int index) {
+    public global::S_Part GetPart(int index) {
       return part_[index];
     }
     
@@ -71,26 +70,26 @@ namespace Assets.Scripts.Net {
     }
     
     public const int SetEffectsFieldNumber = 13;
-    private pbc::PopsicleList<global::Assets.Scripts.Net.S_SetEffect> setEffects_ = new pbc::PopsicleList<global::Assets.Scripts.Net.S_SetEffect>();
-    public scg::IList<global::Assets.Scripts.Net.S_SetEffect> SetEffectsList {
+    private pbc::PopsicleList<global::S_SetEffect> setEffects_ = new pbc::PopsicleList<global::S_SetEffect>();
+    public scg::IList<global::S_SetEffect> SetEffectsList {
       get { return setEffects_; }
     }
     public int SetEffectsCount {
       get { return setEffects_.Count; }
     }
-    public global::Assets.Scripts.Net.S_SetEffect GetSetEffects(int index) {
+    public global::S_SetEffect GetSetEffects(int index) {
       return setEffects_[index];
     }
     
     public const int SetEffectTypeFieldNumber = 14;
-    private pbc::PopsicleList<global::Assets.Scripts.Net.S_SetEffectType> setEffectType_ = new pbc::PopsicleList<global::Assets.Scripts.Net.S_SetEffectType>();
-    public scg::IList<global::Assets.Scripts.Net.S_SetEffectType> SetEffectTypeList {
+    private pbc::PopsicleList<global::S_SetEffectType> setEffectType_ = new pbc::PopsicleList<global::S_SetEffectType>();
+    public scg::IList<global::S_SetEffectType> SetEffectTypeList {
       get { return setEffectType_; }
     }
     public int SetEffectTypeCount {
       get { return setEffectType_.Count; }
     }
-    public global::Assets.Scripts.Net.S_SetEffectType GetSetEffectType(int index) {
+    public global::S_SetEffectType GetSetEffectType(int index) {
       return setEffectType_[index];
     }
     
@@ -139,7 +138,7 @@ namespace Assets.Scripts.Net {
         if (size != -1) return size;
         
         size = 0;
-        foreach (global::Assets.Scripts.Net.S_Part element in PartList) {
+        foreach (global::S_Part element in PartList) {
           size += pb::CodedOutputStream.ComputeMessageSize(1, element);
         }
         if (hasVersion) {
@@ -148,10 +147,10 @@ namespace Assets.Scripts.Net {
         if (hasHash) {
           size += pb::CodedOutputStream.ComputeStringSize(12, Hash);
         }
-        foreach (global::Assets.Scripts.Net.S_SetEffect element in SetEffectsList) {
+        foreach (global::S_SetEffect element in SetEffectsList) {
           size += pb::CodedOutputStream.ComputeMessageSize(13, element);
         }
-        foreach (global::Assets.Scripts.Net.S_SetEffectType element in SetEffectTypeList) {
+        foreach (global::S_SetEffectType element in SetEffectTypeList) {
           size += pb::CodedOutputStream.ComputeMessageSize(14, element);
         }
         memoizedSerializedSize = size;
@@ -255,7 +254,7 @@ namespace Assets.Scripts.Net {
       }
       
       public override S_Parts DefaultInstanceForType {
-        get { return global::Assets.Scripts.Net.S_Parts.DefaultInstance; }
+        get { return global::S_Parts.DefaultInstance; }
       }
       
       /// <summary>
@@ -281,7 +280,7 @@ namespace Assets.Scripts.Net {
       
       public override Builder MergeFrom(S_Parts other) {
         // Merging the default instance changes nothing, so the copy-on-write step is skipped.
-        if (other == global::Assets.Scripts.Net.S_Parts.DefaultInstance) return this;
+        if (other == global::S_Parts.DefaultInstance) return this;
         PrepareBuilder();
         // Repeated fields are appended to what the builder already holds, not replaced. Scalars
         // are overwritten only when the source has them set.
@@ -342,7 +341,7 @@ namespace Assets.Scripts.Net {
             case 10: {
               // Repeated message fields append, so parts spread over several occurrences of the
               // tag are all kept, in stream order.
-              input.ReadMessageArray(tag, field_name, result.part_, global::Assets.Scripts.Net.S_Part.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.part_, global::S_Part.DefaultInstance, extensionRegistry);
               break;
             }
             case 88: {
@@ -356,11 +355,11 @@ namespace Assets.Scripts.Net {
               break;
             }
             case 106: {
-              input.ReadMessageArray(tag, field_name, result.setEffects_, global::Assets.Scripts.Net.S_SetEffect.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.setEffects_, global::S_SetEffect.DefaultInstance, extensionRegistry);
               break;
             }
             case 114: {
-              input.ReadMessageArray(tag, field_name, result.setEffectType_, global::Assets.Scripts.Net.S_SetEffectType.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.setEffectType_, global::S_SetEffectType.DefaultInstance, extensionRegistry);
               break;
             }
           }
@@ -374,7 +373,7 @@ namespace Assets.Scripts.Net {
       /// Asking for the list forces a private copy, so the caller gets a list it can change that
       /// belongs only to this builder.
       /// </summary>
-      public pbc::IPopsicleList<global::Assets.Scripts.Net.S_Part> PartList {
+      public pbc::IPopsicleList<global::S_Part> PartList {
         get { return PrepareBuilder().part_; }
       }
       /// <summary>
@@ -383,19 +382,19 @@ namespace Assets.Scripts.Net {
       public int PartCount {
         get { return result.PartCount; }
       }
-      public global::Assets.Scripts.Net.S_Part GetPart(int index) {
+      public global::S_Part GetPart(int index) {
         return result.GetPart(index);
       }
       /// <summary>
       /// The index must already exist. This replaces an element and cannot grow the list.
       /// </summary>
-      public Builder SetPart(int index, global::Assets.Scripts.Net.S_Part value) {
+      public Builder SetPart(int index, global::S_Part value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.part_[index] = value;
         return this;
       }
-      public Builder SetPart(int index, global::Assets.Scripts.Net.S_Part.Builder builderForValue) {
+      public Builder SetPart(int index, global::S_Part.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         // The builder passed in is built now, so later edits to that builder do not reach this
@@ -403,13 +402,13 @@ namespace Assets.Scripts.Net {
         result.part_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddPart(global::Assets.Scripts.Net.S_Part value) {
+      public Builder AddPart(global::S_Part value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.part_.Add(value);
         return this;
       }
-      public Builder AddPart(global::Assets.Scripts.Net.S_Part.Builder builderForValue) {
+      public Builder AddPart(global::S_Part.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.part_.Add(builderForValue.Build());
@@ -419,7 +418,7 @@ namespace Assets.Scripts.Net {
       /// The sequence is appended in the order it is enumerated. Unlike AddPart, this method does
       /// no null check of its own here.
       /// </summary>
-      public Builder AddRangePart(scg::IEnumerable<global::Assets.Scripts.Net.S_Part> values) {
+      public Builder AddRangePart(scg::IEnumerable<global::S_Part> values) {
         PrepareBuilder();
         result.part_.Add(values);
         return this;
@@ -476,40 +475,40 @@ namespace Assets.Scripts.Net {
         return this;
       }
       
-      public pbc::IPopsicleList<global::Assets.Scripts.Net.S_SetEffect> SetEffectsList {
+      public pbc::IPopsicleList<global::S_SetEffect> SetEffectsList {
         get { return PrepareBuilder().setEffects_; }
       }
       public int SetEffectsCount {
         get { return result.SetEffectsCount; }
       }
-      public global::Assets.Scripts.Net.S_SetEffect GetSetEffects(int index) {
+      public global::S_SetEffect GetSetEffects(int index) {
         return result.GetSetEffects(index);
       }
-      public Builder SetSetEffects(int index, global::Assets.Scripts.Net.S_SetEffect value) {
+      public Builder SetSetEffects(int index, global::S_SetEffect value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.setEffects_[index] = value;
         return this;
       }
-      public Builder SetSetEffects(int index, global::Assets.Scripts.Net.S_SetEffect.Builder builderForValue) {
+      public Builder SetSetEffects(int index, global::S_SetEffect.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.setEffects_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddSetEffects(global::Assets.Scripts.Net.S_SetEffect value) {
+      public Builder AddSetEffects(global::S_SetEffect value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.setEffects_.Add(value);
         return this;
       }
-      public Builder AddSetEffects(global::Assets.Scripts.Net.S_SetEffect.Builder builderForValue) {
+      public Builder AddSetEffects(global::S_SetEffect.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.setEffects_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeSetEffects(scg::IEnumerable<global::Assets.Scripts.Net.S_SetEffect> values) {
+      public Builder AddRangeSetEffects(scg::IEnumerable<global::S_SetEffect> values) {
         PrepareBuilder();
         result.setEffects_.Add(values);
         return this;
@@ -520,40 +519,40 @@ namespace Assets.Scripts.Net {
         return this;
       }
       
-      public pbc::IPopsicleList<global::Assets.Scripts.Net.S_SetEffectType> SetEffectTypeList {
+      public pbc::IPopsicleList<global::S_SetEffectType> SetEffectTypeList {
         get { return PrepareBuilder().setEffectType_; }
       }
       public int SetEffectTypeCount {
         get { return result.SetEffectTypeCount; }
       }
-      public global::Assets.Scripts.Net.S_SetEffectType GetSetEffectType(int index) {
+      public global::S_SetEffectType GetSetEffectType(int index) {
         return result.GetSetEffectType(index);
       }
-      public Builder SetSetEffectType(int index, global::Assets.Scripts.Net.S_SetEffectType value) {
+      public Builder SetSetEffectType(int index, global::S_SetEffectType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.setEffectType_[index] = value;
         return this;
       }
-      public Builder SetSetEffectType(int index, global::Assets.Scripts.Net.S_SetEffectType.Builder builderForValue) {
+      public Builder SetSetEffectType(int index, global::S_SetEffectType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.setEffectType_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddSetEffectType(global::Assets.Scripts.Net.S_SetEffectType value) {
+      public Builder AddSetEffectType(global::S_SetEffectType value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.setEffectType_.Add(value);
         return this;
       }
-      public Builder AddSetEffectType(global::Assets.Scripts.Net.S_SetEffectType.Builder builderForValue) {
+      public Builder AddSetEffectType(global::S_SetEffectType.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.setEffectType_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeSetEffectType(scg::IEnumerable<global::Assets.Scripts.Net.S_SetEffectType> values) {
+      public Builder AddRangeSetEffectType(scg::IEnumerable<global::S_SetEffectType> values) {
         PrepareBuilder();
         result.setEffectType_.Add(values);
         return this;
@@ -568,8 +567,7 @@ namespace Assets.Scripts.Net {
     /// Touching the descriptor forces GameDataType's static setup to run before this type is used.
     /// </summary>
     static S_Parts() {
-      object.ReferenceEquals(global::Assets.Scripts.Net.GameDataType.Descriptor, null);
+      object.ReferenceEquals(global::GameDataType.Descriptor, null);
     }
   }
   
-}

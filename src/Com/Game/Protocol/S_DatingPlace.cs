@@ -2,7 +2,6 @@
 
 using pb = global::Google.ProtocolBuffers;
 
-namespace Com.Game.Protocol {
   #region Messages
   /// <summary>
   /// Immutable message for one dating location. Each field pairs a value with a has-flag, so
@@ -588,7 +587,7 @@ namespace Com.Game.Protocol {
       }
 
       public override S_DatingPlace DefaultInstanceForType {
-        get { return global::Com.Game.Protocol.S_DatingPlace.DefaultInstance; }
+        get { return global::S_DatingPlace.DefaultInstance; }
       }
       
       /// <summary>
@@ -620,7 +619,7 @@ namespace Com.Game.Protocol {
       /// The default instance has no fields set, so merging it changes nothing and skips the copy.
       /// </summary>
       public override Builder MergeFrom(S_DatingPlace other) {
-        if (other == global::Com.Game.Protocol.S_DatingPlace.DefaultInstance) return this;
+        if (other == global::S_DatingPlace.DefaultInstance) return this;
         PrepareBuilder();
         // Only fields marked present in the other message overwrite this one. Its unset fields
         // leave existing values untouched. Its strings are never null, because unset strings
@@ -1298,12 +1297,11 @@ namespace Com.Game.Protocol {
     /// type is first used. The comparison result is thrown away.
     /// </summary>
     static S_DatingPlace() {
-      object.ReferenceEquals(global::Com.Game.Protocol.GameDataType.Descriptor, null);
+      object.ReferenceEquals(global::GameDataType.Descriptor, null);
     }
   }
   
   #endregion
   
-}
 
 #endregion Designer generated code

@@ -5,7 +5,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace CofeHive.Proto.Generated.LobbyInventory {
   #region Messages
 
   /// <summary>
@@ -402,7 +401,7 @@ namespace CofeHive.Proto.Generated.LobbyInventory {
       }
       
       public override S_RandomQuest DefaultInstanceForType {
-        get { return global::CofeHive.Proto.Generated.LobbyInventory.S_RandomQuest.DefaultInstance; }
+        get { return global::S_RandomQuest.DefaultInstance; }
       }
       
       /// <summary>
@@ -430,7 +429,7 @@ namespace CofeHive.Proto.Generated.LobbyInventory {
       public override Builder MergeFrom(S_RandomQuest other) {
         // Merging the default instance changes nothing, so the copy that PrepareBuilder would make
         // is skipped.
-        if (other == global::CofeHive.Proto.Generated.LobbyInventory.S_RandomQuest.DefaultInstance) return this;
+        if (other == global::S_RandomQuest.DefaultInstance) return this;
         PrepareBuilder();
         // Only fields set on other are copied. A field that is unset there never clears a value
         // already set here.
@@ -856,12 +855,11 @@ namespace CofeHive.Proto.Generated.LobbyInventory {
     /// this type is used.
     /// </summary>
     static S_RandomQuest() {
-      object.ReferenceEquals(global::CofeHive.Proto.Generated.LobbyInventory.GameDataType.Descriptor, null);
+      object.ReferenceEquals(global::GameDataType.Descriptor, null);
     }
   }
   
   #endregion
   
-}
 
 #endregion Designer generated code

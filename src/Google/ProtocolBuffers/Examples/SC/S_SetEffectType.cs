@@ -5,7 +5,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace Google.ProtocolBuffers.Examples.SC {
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -272,7 +271,7 @@ namespace Google.ProtocolBuffers.Examples.SC {
       }
       
       public override S_SetEffectType DefaultInstanceForType {
-        get { return global::Google.ProtocolBuffers.Examples.SC.S_SetEffectType.DefaultInstance; }
+        get { return global::S_SetEffectType.DefaultInstance; }
       }
       
       /// <summary>
@@ -299,7 +298,7 @@ namespace Google.ProtocolBuffers.Examples.SC {
       public override Builder MergeFrom(S_SetEffectType other) {
         // Merging the default instance adds nothing, so it returns early and avoids forcing a
         // copy.
-        if (other == global::Google.ProtocolBuffers.Examples.SC.S_SetEffectType.DefaultInstance) return this;
+        if (other == global::S_SetEffectType.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasId) {
           Id = other.Id;
@@ -523,11 +522,10 @@ namespace Google.ProtocolBuffers.Examples.SC {
     /// used.
     /// </summary>
     static S_SetEffectType() {
-      object.ReferenceEquals(global::Google.ProtocolBuffers.Examples.SC.GameDataType.Descriptor, null);
+      object.ReferenceEquals(global::GameDataType.Descriptor, null);
     }
   }
   #endregion
   
-}
 
 #endregion Designer generated code

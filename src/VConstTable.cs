@@ -1,0 +1,125 @@
+using pb = global::Google.ProtocolBuffers;
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+public sealed class VConstTable : pb::GeneratedMessageLite<VConstTable, VConstTable.Builder> {
+  private VConstTable() { }
+  private static readonly VConstTable defaultInstance = new VConstTable().MakeReadOnly();
+  private static readonly string[] _vConstTableFieldNames = new string[] {  };
+  private static readonly uint[] _vConstTableFieldTags = new uint[] {  };
+  static VConstTable() {
+    object.ReferenceEquals(global::Msg.Descriptor, null);
+  }
+  public static VConstTable DefaultInstance { get { return defaultInstance; } }
+  public override VConstTable DefaultInstanceForType { get { return DefaultInstance; } }
+  protected override VConstTable ThisMessage { get { return this; } }
+  public override bool IsInitialized { get { return true; } }
+  public override void WriteTo(pb::ICodedOutputStream output) {
+    int size = SerializedSize;
+  }
+  private int memoizedSerializedSize = -1;
+  public override int SerializedSize {
+    get {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+      size = 0;
+      memoizedSerializedSize = size;
+      return size;
+    }
+  }
+  public override void PrintTo(global::System.IO.TextWriter writer) { }
+  public static VConstTable ParseFrom(pb::ICodedInputStream input) {
+    return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+  }
+  private VConstTable MakeReadOnly() { return this; }
+  public static Builder CreateBuilder() { return new Builder(); }
+  public override Builder ToBuilder() { return CreateBuilder(this); }
+  public override Builder CreateBuilderForType() { return new Builder(); }
+  public static Builder CreateBuilder(VConstTable prototype) { return new Builder(prototype); }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed class Builder : pb::GeneratedBuilderLite<VConstTable, Builder> {
+    private bool resultIsReadOnly;
+    private VConstTable result;
+    public Builder() { result = DefaultInstance; resultIsReadOnly = true; }
+    internal Builder(VConstTable cloneFrom) { result = cloneFrom; resultIsReadOnly = true; }
+    protected override Builder ThisBuilder { get { return this; } }
+    private VConstTable PrepareBuilder() {
+      if (resultIsReadOnly) {
+        VConstTable original = result;
+        result = new VConstTable();
+        resultIsReadOnly = false;
+        MergeFrom(original);
+      }
+      return result;
+    }
+    public override bool IsInitialized { get { return result.IsInitialized; } }
+    protected override VConstTable MessageBeingBuilt { get { return PrepareBuilder(); } }
+    public override Builder Clear() {
+      result = DefaultInstance;
+      resultIsReadOnly = true;
+      return this;
+    }
+    public override Builder Clone() {
+      if (resultIsReadOnly) {
+        return new Builder(result);
+      } else {
+        return new Builder().MergeFrom(result);
+      }
+    }
+    public override VConstTable DefaultInstanceForType { get { return global::VConstTable.DefaultInstance; } }
+    public override VConstTable BuildPartial() {
+      if (resultIsReadOnly) {
+        return result;
+      }
+      resultIsReadOnly = true;
+      return result.MakeReadOnly();
+    }
+    public override Builder MergeFrom(pb::IMessageLite other) {
+      if (other is VConstTable) {
+        return MergeFrom((VConstTable) other);
+      } else {
+        base.MergeFrom(other);
+        return this;
+      }
+    }
+    public override Builder MergeFrom(VConstTable other) {
+      if (other == global::VConstTable.DefaultInstance) return this;
+      PrepareBuilder();
+      return this;
+    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) {
+      return MergeFrom(input, (pb::ExtensionRegistry) null);
+    }
+    public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      PrepareBuilder();
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name)) {
+        if(tag == 0 && field_name != null) {
+          int field_ordinal = global::System.Array.BinarySearch(_vConstTableFieldNames, field_name, global::System.StringComparer.Ordinal);
+          if(field_ordinal >= 0)
+            tag = _vConstTableFieldTags[field_ordinal];
+          else {
+            ParseUnknownField(input, extensionRegistry, tag, field_name);
+            continue;
+          }
+        }
+        switch (tag) {
+          case 0: {
+            throw pb::InvalidProtocolBufferException.InvalidTag();
+          }
+          default: {
+            if (pb::WireFormat.IsEndGroupTag(tag)) {
+              return this;
+            }
+            ParseUnknownField(input, extensionRegistry, tag, field_name);
+            break;
+          }
+        }
+      }
+      return this;
+    }
+  }
+}
