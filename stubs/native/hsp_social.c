@@ -94,13 +94,13 @@ static const char* image(ll no, int thumb)
 	return url;
 }
 
-/* members other than me that have all of `has`, none of `hasnt`, play `gameNo` (0: any) and whose nickname holds `nick` */
+/* members (other than me) that have all of `has`, none of `hasnt`, play `gameNo` (0: any) and whose nickname holds `nick` */
 static int pick(member_t** v, int has, int hasnt, int gameNo, const char* nick)
 {
 	int i, k = 0;
 	for (i = 0; i < nmem; i++) {
 		member_t* x = mems[i];
-		if (x->no != me() && (x->flags & has) == has && !(x->flags & hasnt) && (!gameNo || game(x) == gameNo) && (!nick || strstr(x->nick, nick))) {
+		if (x->no > 0 && x->no != me() && (x->flags & has) == has && !(x->flags & hasnt) && (!gameNo || game(x) == gameNo) && (!nick || strstr(x->nick, nick))) {
 			if (v) v[k] = x;
 			k++;
 		}
