@@ -104,7 +104,10 @@ public partial class HSPCallbackManager
 		HSPResult result;
 		Action<HSPResult, Texture2D> callback = TakeCallback (ref message, out result) as Action<HSPResult, Texture2D>;
 		string url = SB.GetStringValue (ref message);
-		callback?.Invoke (result, url == null ? null : new WWW (url).texture);
+		WWW image = url == null ? null : new WWW (url);
+		if (image != null && !string.IsNullOrEmpty (image.error))
+			result = new HSPResult (image.error, -1, -1, "Failed to response profile image");
+		callback?.Invoke (result, image?.texture);
 	}
 
 	/// <summary>

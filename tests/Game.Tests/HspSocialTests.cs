@@ -81,6 +81,10 @@ public class HspSocialTests
 		mine.DeleteProfileImage (r);
 		mine.LoadMyProfileImage ((res, tex) => loaded = res);
 		Assert.False (loaded.IsSuccess ());
+		HSPCore.GetInstance ().Login (HSPCore.HSPOAuthProviderType.GAMECENTER, null);
+		mine.LoadMyProfileImage ((res, tex) => loaded = res);
+		HSPCore.GetInstance ().Login (HSPCore.HSPOAuthProviderType.GUEST, null);
+		Assert.False (loaded.IsSuccess ());
 	}
 
 	[Fact]
