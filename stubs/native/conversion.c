@@ -11,7 +11,7 @@ int conversionStub_Calls(const char* name)
 {
 	int i;
 	for (i = 0; i < 5; i++)
-		if (!strcmp(names[i], name)) return calls[i];
+		if (name && !strcmp(names[i], name)) return calls[i];
 	return -1;
 }
 

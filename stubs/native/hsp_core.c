@@ -15,7 +15,9 @@ static long long account, last_account;              /* this device's member num
 
 static void keep_ll(const char* key, long long v) { char t[24]; snprintf(t, sizeof t, "%lld", v); hsp_keep(key, t); }
 static long long kept_ll(const char* key) { const char* v = hsp_keep(key, NULL); return v ? atoll(v) : 0; }
-static int kept_true(const char* key) { const char* v = hsp_keep(key, NULL); return v && !strcmp(v, "true"); }
+static void conf_set_ll(const char* key, long long v) { char t[24]; snprintf(t, sizeof t, "%lld", v); hsp_conf(key, t); }
+static long long conf_ll(const char* key) { const char* v = hsp_conf(key, NULL); return v ? atoll(v) : 0; }
+static int conf_true(const char* key) { const char* v = hsp_conf(key, NULL); return v && !strcmp(v, "true"); }
 static void answer(const char* method, int handle, int code, sb_t* data)
 {
 	hsp_answer(method, handle, code, code == NOT_LOGGED_IN ? "not logged in" : code ? "not initialized" : "", data);
@@ -25,6 +27,7 @@ static int need_login(void) { return state == STATE_ONLINE ? 0 : NOT_LOGGED_IN; 
 
 int hspInit(int gameNo, const char* gameId, const char* gameVersion, const char* objectName)
 {
+	if (!gameId || !gameVersion || !objectName) return 0;
 	keep_ll("gameNo", gameNo);
 	hsp_keep("gameId", gameId);
 	hsp_keep("gameVersion", gameVersion);
@@ -125,15 +128,15 @@ const char* hspGetOAuthAccessToken(void) { return need_login() ? NULL : hsp_keep
 /* HSPServiceProperties: values come from what HSPConfiguration.SetConfigurationInfo kept */
 int hspGetServiceProperties(void) { return inited ? 0 : -1; }
 void hspLoadServiceProperties(int handle) { answer("OnLoadServiceProperties", handle, inited ? 0 : NOT_INITIALIZED, NULL); }
-const char* hspLncGetWebURL(const char* webName) { return hsp_keep(webName, NULL); }
-const char* hspLncGetServerAddress(const char* serverName) { return hsp_keep(serverName, NULL); }
+const char* hspLncGetWebURL(const char* webName) { return hsp_conf(webName, NULL); }
+const char* hspLncGetServerAddress(const char* serverName) { return hsp_conf(serverName, NULL); }
 int hspGetLaunchingState(void) { return inited ? 0 : 99; }
-int hspLncGetMaxRankingSize(void) { return (int)kept_ll("maxRankingSize"); }
+int hspLncGetMaxRankingSize(void) { return (int)conf_ll("maxRankingSize"); }
 
 /* HSPConfiguration: keeps what is set */
-#define STR(get, set, key) const char* get(void) { return hsp_keep(key, NULL); } void set(const char* v) { hsp_keep(key, v); }
-#define NUM(get, set, key) long long get(void) { return kept_ll(key); } void set(long long v) { keep_ll(key, v); }
-#define BOOL(get, set, key) int get(void) { return kept_true(key); } void set(int v) { hsp_keep(key, v ? "true" : "false"); }
+#define STR(get, set, key) const char* get(void) { return hsp_conf(key, NULL); } void set(const char* v) { hsp_conf(key, v); }
+#define NUM(get, set, key) long long get(void) { return conf_ll(key); } void set(long long v) { conf_set_ll(key, v); }
+#define BOOL(get, set, key) int get(void) { return conf_true(key); } void set(int v) { hsp_conf(key, v ? "true" : "false"); }
 STR(hspGetLaunchingZone, hspSetLaunchingZone, "launchingZone")
 STR(hspGetAddressLaunching, hspSetAddressLaunching, "addressLaunching")
 STR(hspGetDebugLevel, hspSetDebugLevel, "debugLevel")
@@ -149,26 +152,26 @@ BOOL(hspIsShowUiMaintenance, hspSetShowUiMaintenance, "showUiMaintenance")
 BOOL(hspIsUsePush, hspSetUsePush, "usePush")
 BOOL(hspIsResendFailedData, hspSetResendFailedData, "resendFailedData")
 BOOL(hspIsEnforcedDeviceLogin, hspSetEnforcedDeviceLogin, "HSP_ENFORCED_DEVICE_LOGIN")
-const char* hspGetConfigurationItem(const char* key) { return hsp_keep(key, NULL); }
-void hspSetConfigurationItem(const char* key, const char* val) { hsp_keep(key, val); }
-int hspIsRealLaunchingZone(void) { const char* z = hsp_keep("launchingZone", NULL); return z && !strncmp(z, "REAL", 4); }
+const char* hspGetConfigurationItem(const char* key) { return hsp_conf(key, NULL); }
+void hspSetConfigurationItem(const char* key, const char* val) { hsp_conf(key, val); }
+int hspIsRealLaunchingZone(void) { const char* z = hsp_conf("launchingZone", NULL); return z && !strncmp(z, "REAL", 4); }
 
 /* HSPUtil: this machine has no carrier and nobody to answer dialogs, so they answer no / canceled */
 const char* hspGetHspSDKVersion(void) { return "2.34.0"; }
-static char lang[32];
+static char* lang;
 /* language and country from LANG, e.g. "ja_JP.UTF-8" */
 const char* hspGetSystemLanguageCode(void)
 {
 	const char* l = getenv("LANG");
-	snprintf(lang, sizeof lang, "%.*s", l ? (int)strcspn(l, "_.@") : 0, l ? l : "");
-	return lang;
+	free(lang);
+	return lang = strndup(l ? l : "", l ? strcspn(l, "_.@") : 0);
 }
 const char* hspGetCountryCode(void)
 {
 	const char* l = getenv("LANG");
 	l = l && strchr(l, '_') ? strchr(l, '_') + 1 : "";
-	snprintf(lang, sizeof lang, "%.*s", (int)strcspn(l, ".@"), l);
-	return lang;
+	free(lang);
+	return lang = strndup(l, strcspn(l, ".@"));
 }
 const char* hspGetCarrierName(void) { return ""; }
 const char* hspGetCarrierCode(void) { return ""; }

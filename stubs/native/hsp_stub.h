@@ -17,8 +17,10 @@ void sb_str(sb_t* b, const char* s);   /* "<len>$<text>$", len in UTF-16 units a
    object named at hspInit, method `method`; code 0 = success; data may be NULL, is freed */
 void hsp_answer(const char* method, int handle, int code, const char* errmsg, sb_t* data);
 
-/* key/value store: value != NULL sets it; returns the kept value (NULL if none) */
+/* key/value store of the stand-in's own state: value != NULL sets it; returns the kept value (NULL if none, or key NULL) */
 const char* hsp_keep(const char* key, const char* value);
+/* the same for HSPConfiguration's items, a store apart from hsp_keep's */
+const char* hsp_conf(const char* key, const char* value);
 /* malloc'ed copy, for functions whose C# signature returns `string` (the marshaller frees it) */
 char* hsp_ret(const char* s);
 

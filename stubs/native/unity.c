@@ -65,25 +65,29 @@ void hsp_answer(const char* method, int handle, int code, const char* errmsg, sb
 	if (data) free(data->s);
 }
 
-static struct kept { char* key; char* value; struct kept* next; } *kept;
+static struct kept { char* key; char* value; struct kept* next; } *kept, *conf;
 
-const char* hsp_keep(const char* key, const char* value)
+static const char* keep(struct kept** store, const char* key, const char* value)
 {
 	struct kept* k;
-	for (k = kept; k && strcmp(k->key, key); k = k->next)
+	if (!key) return NULL;
+	for (k = *store; k && strcmp(k->key, key); k = k->next)
 		;
 	if (value) {
 		if (!k) {
 			k = calloc(1, sizeof *k);
 			k->key = strdup(key);
-			k->next = kept;
-			kept = k;
+			k->next = *store;
+			*store = k;
 		}
 		free(k->value);
 		k->value = strdup(value);
 	}
 	return k ? k->value : NULL;
 }
+
+const char* hsp_keep(const char* key, const char* value) { return keep(&kept, key, value); }
+const char* hsp_conf(const char* key, const char* value) { return keep(&conf, key, value); }
 
 char* hsp_ret(const char* s) { return s ? strdup(s) : NULL; }
 
