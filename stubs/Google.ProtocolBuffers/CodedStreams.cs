@@ -73,6 +73,10 @@ namespace Google.ProtocolBuffers {
     public bool ReadTag(out uint fieldTag, out string fieldName) {
       fieldName = null;
       fieldTag = lastTag = input.IsAtEnd ? 0 : Wrap(() => input.ReadTag());
+      gp::WireFormat.WireType type = gp::WireFormat.GetTagWireType(fieldTag);
+      if (type == gp::WireFormat.WireType.EndGroup || type > gp::WireFormat.WireType.Fixed32) {
+        throw new InvalidProtocolBufferException("Protocol message contained an end-group tag with no group open, or an invalid wire type.");
+      }
       return fieldTag != 0;
     }
     public bool ReadInt32(ref int value) { value = Wrap(() => input.ReadInt32()); return true; }
@@ -111,11 +115,8 @@ namespace Google.ProtocolBuffers {
     public void ReadDoubleArray(uint fieldTag, string fieldName, ICollection<double> list) { ReadArray(list, s => s.ReadDouble()); }
     public void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list) { ReadArray(list, s => s.ReadString(), false); }
 
-    /// <summary>Skips the field whose tag was read last; false for an end-group tag.</summary>
+    /// <summary>Skips the field whose tag was read last.</summary>
     public bool SkipField() {
-      if (WireFormat.IsEndGroupTag(lastTag)) {
-        return false;
-      }
       Wrap(() => { input.SkipLastField(); return 0; });
       return true;
     }

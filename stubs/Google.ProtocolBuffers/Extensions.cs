@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using Google.ProtocolBuffers.Descriptors;
+using gp = global::Google.Protobuf;
 
 namespace Google.ProtocolBuffers {
 
@@ -168,11 +169,11 @@ namespace Google.ProtocolBuffers {
       }
     }
 
-    /// <summary>A field that the registry knows for this message type is read as that extension; any other is skipped.</summary>
+    /// <summary>A length-delimited field that the registry knows for this message type is read as that extension; any other is skipped.</summary>
     protected override bool ParseUnknownField(ICodedInputStream input, ExtensionRegistry extensionRegistry, uint tag, string fieldName) {
       IGeneratedExtensionLite extension = extensionRegistry == null ? null
           : extensionRegistry.Find(DefaultInstanceForType, WireFormat.GetTagFieldNumber(tag));
-      if (extension == null) {
+      if (extension == null || gp::WireFormat.GetTagWireType(tag) != gp::WireFormat.WireType.LengthDelimited) {
         return input.SkipField();
       }
       SortedDictionary<int, KeyValuePair<IGeneratedExtensionLite, IMessageLite>> mine = MessageBeingBuilt.extensions;

@@ -41,6 +41,11 @@ public class RuntimeTests
 	{
 		byte[] bytes = Sample().ToByteArray();
 		Assert.Throws<InvalidProtocolBufferException>(() => MsgUpgradeCarAns.ParseFrom(bytes[..(bytes.Length - 2)]));
+		// an end-group tag with no group open, at the top and in a nested message; wire type 7
+		foreach (byte[] bad in new byte[][] { [0x08, 0x05, 0x0C, 0x10, 0x07], [0x82, 0x01, 0x03, 0x08, 0x05, 0x0C], [0x0F, 0x08, 0x05] })
+		{
+			Assert.Throws<InvalidProtocolBufferException>(() => MyGirlInfo.ParseFrom(bad));
+		}
 	}
 
 	[Fact]
