@@ -1,6 +1,7 @@
 /* Stand-in for the native HSP plugin (iOS): payment, item delivery, ranking, achievement, promotion (CGP), member data,
    UI and web client calls. A purchase answers unpaid (a failure) unless a test calls hspStub_SetPurchasePaid(1); products
-   exist only as a test adds them (hspStub_AddProduct). Nothing is sent anywhere: what is set is kept here. */
+   exist only as a test adds them (hspStub_AddProduct, at most 16), and one not added is refused. A text is kept whole,
+   never cut: one too long for its field is refused. Nothing is sent anywhere: what is set is kept here. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -14,6 +15,7 @@ typedef struct { char s[8][512]; double d; long long n; int i[2]; } obj_t;
 static obj_t* o(int num) { static obj_t none; obj_t* p = hsp_obj(num); return p ? p : &none; }
 static int obj_new(obj_t** p) { int num; *p = hsp_obj_new(sizeof(obj_t), &num); return num; }
 static void put(char* d, const char* s) { snprintf(d, 512, "%s", s ? s : ""); }
+static int fits(const char* s) { return !s || strlen(s) < 512; }	/* whether put keeps s whole */
 static long long me(void) { const char* m = hsp_keep("memberNo", NULL); return m ? atoll(m) : 0; }
 
 /* appends "<n>$" and then the n entries written to it (freed) */
@@ -33,26 +35,32 @@ static void sb_list(sb_t* b, int n, sb_t* it)
 static int paid, ncat, ndue;
 static long long txn, seq;
 static obj_t cat[16];
-static struct { char id[128]; long long seq, to, from; } due[N];
+static struct { char id[512]; long long seq, to, from; } due[N];
 
 void hspStub_SetPurchasePaid(int v) { paid = v; }
 
 void hspStub_AddProduct(const char* id, const char* name, const char* currency, double price, const char* items)
 {
-	obj_t* p = &cat[ncat++];
+	obj_t* p = &cat[ncat];
+	if (ncat == 16 || !fits(id) || !fits(name) || !fits(currency) || !fits(items))
+		return;
 	put(p->s[0], id); put(p->s[1], name); put(p->s[4], currency); put(p->s[7], items);
 	p->d = price;
+	ncat++;
 }
 
 int hspPurchaseGift(const char* productId, long long receiverMemberNo, int handle)
 {
-	if (paid && ndue < N) {
+	int i;
+	for (i = 0; i < ncat && (!productId || strcmp(cat[i].s[0], productId)); i++)
+		;
+	if (paid && i < ncat && ndue < N) {
 		put(due[ndue].id, productId);
 		due[ndue].seq = ++seq;
 		due[ndue].from = receiverMemberNo ? me() : 0;
 		due[ndue++].to = receiverMemberNo ? receiverMemberNo : me();
 	}
-	hsp_answer("OnPurchase", handle, paid ? 0 : FAIL, paid ? NULL : "not paid", NULL);
+	hsp_answer("OnPurchase", handle, paid && i < ncat ? 0 : FAIL, i == ncat ? "no such product" : paid ? NULL : "not paid", NULL);
 	return 1;
 }
 
@@ -79,7 +87,7 @@ void hspLoadAppleProductInfos(const char** productIds, int count, int handle)
 	int i, j, n = 0;
 	for (i = 0; i < count; i++)
 		for (j = 0; j < ncat; j++)
-			if (!strcmp(productIds[i], cat[j].s[0])) {
+			if (productIds[i] && !strcmp(productIds[i], cat[j].s[0])) {
 				snprintf(price, sizeof price, "%g", cat[j].d);
 				sb_str(&it, cat[j].s[0]); sb_str(&it, ""); sb_str(&it, price); sb_str(&it, cat[j].s[2]);
 				sb_str(&it, cat[j].s[1]); sb_str(&it, cat[j].s[4]); sb_str(&it, cat[j].s[4]);
@@ -131,7 +139,7 @@ int hspFinishItemDelivery(long long transactionId, const long long* itemSequence
 }
 
 /* ---- ranking: one best score per member and factor, kept sorted by score; nothing resets (all periods alike) ---- */
-static struct rk { int factor; long long member; double score; char extra[256]; } rk[N];
+static struct rk { int factor; long long member; double score; char extra[512]; } rk[N];
 static int nrk;
 
 static int by_score(const void* a, const void* b)
@@ -185,7 +193,9 @@ static void sb_scores(sb_t* b, int factor, int from, int to, const long long* me
 void hspReportRankingScore(int key, double score, int factor, const char* extraData, int handle)
 {
 	int i = find_score(factor, me());
-	if (i < 0 && nrk < N) {
+	if (!fits(extraData))
+		i = -1;
+	else if (i < 0 && nrk < N) {
 		i = nrk++;
 		rk[i].factor = factor;
 		rk[i].member = me();
@@ -307,19 +317,19 @@ void hspLoadPrevRankingScoresAroundMemberNo(int rankingNum, long long memberNo, 
 }
 
 /* ---- achievements: those a member reported, each achieved ---- */
-static struct { long long member; char id[128]; } ach[N];
+static struct { long long member; char id[512]; } ach[N];
 static int nach;
 
 void hspReportAchievement(const char* achievementId, int handle)
 {
-	int i;
-	for (i = 0; i < nach && !(ach[i].member == me() && !strcmp(ach[i].id, achievementId)); i++)
+	int i, ok = achievementId && fits(achievementId);
+	for (i = 0; ok && i < nach && !(ach[i].member == me() && !strcmp(ach[i].id, achievementId)); i++)
 		;
-	if (i == nach && nach < N) {
+	if (ok && i == nach && nach < N) {
 		ach[nach].member = me();
 		put(ach[nach++].id, achievementId);
 	}
-	hsp_answer("OnReportAchievement", handle, i < N ? 0 : FAIL, NULL, NULL);
+	hsp_answer("OnReportAchievement", handle, ok && i < N ? 0 : FAIL, NULL, NULL);
 }
 
 /* total achieved score and count, after the list of achievements if list */
@@ -374,10 +384,11 @@ int hspCompletePromotion(int isInstall) { return 0; }
 void hspSendPromotionCustomData(const char* key, long long value, int handle)
 {
 	char k[256], v[32];
-	snprintf(k, sizeof k, "cgp/%s", key);
+	int ok = key && snprintf(k, sizeof k, "cgp/%s", key) < (int)sizeof k;
 	snprintf(v, sizeof v, "%lld", value);
-	hsp_keep(k, v);
-	hsp_answer("OnSendPromotionCustomData", handle, 0, NULL, NULL);
+	if (ok)
+		hsp_keep(k, v);
+	hsp_answer("OnSendPromotionCustomData", handle, ok ? 0 : FAIL, NULL, NULL);
 }
 
 int hspGetPromotionId(int num) { return o(num)->i[0]; }
@@ -390,23 +401,22 @@ const char* hspGetPromoButtonUrl(int num, int isInstall) { return o(num)->s[3]; 
 const char* hspGetPromoBannerPortUrl(int num, int isInstall) { return o(num)->s[4]; }
 const char* hspGetPromoBannerLandUrl(int num, int isInstall) { return o(num)->s[5]; }
 
-/* ---- member data: kept as "md/<member>/<key>" = "=" value ("" once removed) ---- */
+/* ---- member data: kept as "md/<member>/<key>" = "=" value ("" once removed); none for a null or too long key ---- */
 static const char* md(long long memberNo, const char* key, const char* value)
 {
 	char k[600];
-	snprintf(k, sizeof k, "md/%lld/%s", memberNo, key);
+	if (!key || snprintf(k, sizeof k, "md/%lld/%s", memberNo, key) >= (int)sizeof k)
+		return NULL;
 	return hsp_keep(k, value);
 }
 
 void hspSaveMemberData(const char** keys, int keyCount, const char** values, int valueCount, int handle)
 {
 	char v[2048];
-	int i;
-	for (i = 0; i < keyCount && i < valueCount; i++) {
-		snprintf(v, sizeof v, "=%s", values[i] ? values[i] : "");
-		md(me(), keys[i], v);
-	}
-	hsp_answer("OnSaveMemberData", handle, 0, NULL, NULL);
+	int i, ok = 1;
+	for (i = 0; ok && i < keyCount && i < valueCount; i++)
+		ok = snprintf(v, sizeof v, "=%s", values[i] ? values[i] : "") < (int)sizeof v && md(me(), keys[i], v);
+	hsp_answer("OnSaveMemberData", handle, ok ? 0 : FAIL, NULL, NULL);
 }
 
 void hspRemoveMemberData(const char** keys, int keyCount, int handle)
@@ -445,7 +455,7 @@ int hspGetUiUri(const char* action)
 {
 	obj_t* p;
 	int num;
-	if (!me())
+	if (!me() || !fits(action))
 		return -1;
 	num = obj_new(&p);
 	put(p->s[0], action);
@@ -457,7 +467,8 @@ const char* hspUiUriAction(int num) { return o(num)->s[0]; }
 static const char* ui_param(int num, const char* key, const char* value)
 {
 	char k[600];
-	snprintf(k, sizeof k, "ui/%d/%s", num, key);
+	if (!key || snprintf(k, sizeof k, "ui/%d/%s", num, key) >= (int)sizeof k)
+		return NULL;
 	return hsp_keep(k, value);
 }
 

@@ -52,6 +52,7 @@ public class HspPaymentTests
 	public void PurchaseIsUnpaidUnlessTestPaysThenItemIsDelivered ()
 	{
 		Recorder r = new Recorder ();
+		hspStub_AddProduct ("coin100", "100 coins", "USD", 0.99, "");
 		Assert.True (HSPPayment.Purchase ("coin100", r));
 		Assert.False (r.result.IsSuccess ());
 		hspStub_SetPurchasePaid (1);
