@@ -18,17 +18,19 @@ enum { MATES_LIMIT = 100 };
 typedef struct { ll no, point; int flags, gender, birth; char nick[64], words[256], data[256], extra[256], phone[32], date[15]; } member_t;
 typedef struct { int kind; ll key; } obj_t;
 typedef struct { ll from, to; int type, read, gone; char* text; char sent[15], recv[15]; } note_t;	/* message or mail */
+typedef struct { ll owner, no; int flags; } rel_t;	/* the relation flags (FOLLOW ... FOLLOWER) of member owner to member no */
 
 static member_t** mems;
 static int nmem, push = 1, fb, tw;
 static note_t *msgs, *mails;
-static int nmsg, nmail;
+static rel_t** rels;
+static int nmsg, nmail, nrel;
 static char buf[1024], phone[32];
 static const char png[] = "\x89PNG\r\n\x1a\n\0\0\0\rIHDR\0\0\0\1\0\0\0\1\x08\0\0\0\0\x3a\x7e\x9b\x55\0\0\0\nIDATx\xda\x63\xf8\x0f\0\1\1\1\0\x1c\xb0\x8c\x99\0\0\0\0IEND\xae\x42\x60\x82";
 
 static ll me(void) { const char* m = hsp_keep("memberNo", NULL); return m ? atoll(m) : 0; }
 static void now(char* d) { time_t t = time(NULL); strftime(d, 15, "%Y%m%d%H%M%S", localtime(&t)); }
-#define PUT(d, s) snprintf(d, sizeof d, "%s", s ? s : "")
+#define PUT(d, s) (strlen(s) < sizeof d ? strcpy(d, s) : NULL)	/* s whole into array d, or NULL and d untouched */
 
 static member_t* M(ll no)
 {
@@ -41,6 +43,19 @@ static member_t* M(ll no)
 	snprintf(mems[nmem]->nick, sizeof mems[nmem]->nick, "user%lld", no);
 	now(mems[nmem]->date);
 	return mems[nmem++];
+}
+
+/* my relation flags to member no (known as a member from then on) */
+static int* R(ll no)
+{
+	int i;
+	for (i = 0; i < nrel; i++)
+		if (rels[i]->owner == me() && rels[i]->no == no) return &rels[i]->flags;
+	rels = realloc(rels, (nrel + 1) * sizeof *rels);
+	rels[nrel] = calloc(1, sizeof(rel_t));
+	rels[nrel]->owner = me();
+	rels[nrel]->no = M(no)->no;
+	return &rels[nrel++]->flags;
 }
 
 static int obj(int kind, ll key) { int num; obj_t* o = hsp_obj_new(sizeof(obj_t), &num); o->kind = kind; o->key = key; return num; }
@@ -83,10 +98,11 @@ static void changed(int kind, const char* value)
 /* the image file of a member, written unless it was deleted */
 static const char* image(ll no, int thumb)
 {
-	static char url[600];
+	static char* url;
 	const char* tmp = getenv("TMPDIR");
 	FILE* f;
-	snprintf(url, sizeof url, "file://%s/hsp_profile_%lld%s.png", tmp && *tmp ? tmp : "/tmp", no, thumb ? "_s" : "");
+	url = realloc(url, (tmp ? strlen(tmp) : 0) + 64);
+	sprintf(url, "file://%s/hsp_profile_%lld%s.png", tmp && *tmp ? tmp : "/tmp", no, thumb ? "_s" : "");
 	if (!(M(no)->flags & NOIMAGE) && (f = fopen(url + 7, "wb"))) {
 		fwrite(png, 1, sizeof png - 1, f);
 		fclose(f);
@@ -94,13 +110,13 @@ static const char* image(ll no, int thumb)
 	return url;
 }
 
-/* members (other than me) that have all of `has`, none of `hasnt`, play `gameNo` (0: any) and whose nickname holds `nick` */
+/* members (other than me) to whom my relation has all of `has` and none of `hasnt`, who play `gameNo` (0: any) and whose nickname holds `nick` */
 static int pick(member_t** v, int has, int hasnt, int gameNo, const char* nick)
 {
 	int i, k = 0;
 	for (i = 0; i < nmem; i++) {
 		member_t* x = mems[i];
-		if (x->no > 0 && x->no != me() && (x->flags & has) == has && !(x->flags & hasnt) && (!gameNo || game(x) == gameNo) && (!nick || strstr(x->nick, nick))) {
+		if (x->no > 0 && x->no != me() && (*R(x->no) & has) == has && !(*R(x->no) & hasnt) && (!gameNo || game(x) == gameNo) && (!nick || strstr(x->nick, nick))) {
 			if (v) v[k] = x;
 			k++;
 		}
@@ -136,7 +152,7 @@ static void longs(const char* method, int handle, const ll* nos, int n, int set,
 	sb_int(&d, n);
 	for (i = 0; i < n; i++) {
 		sb_int(&d, nos[i]);
-		if (!b) M(nos[i])->flags = (M(nos[i])->flags | set) & ~clr;
+		if (!b) *R(nos[i]) = (*R(nos[i]) | set) & ~clr;
 	}
 	ans(method, handle, b, answer ? &d : NULL);
 	if (!answer) free(d.s);
@@ -193,8 +209,8 @@ void hspLoadDetailedProfile(int n, int handle)
 }
 
 int hspIsAdmin(int n) { return 0; }
-int hspGetRelationTypeFromMe(int n) { return D(n)->flags & BLOCK ? 2 : D(n)->flags & FOLLOW ? 1 : 0; }
-int hspGetRelationTypeToMe(int n) { return D(n)->flags & FOLLOWER ? 1 : 0; }
+int hspGetRelationTypeFromMe(int n) { return *R(D(n)->no) & BLOCK ? 2 : *R(D(n)->no) & FOLLOW ? 1 : 0; }
+int hspGetRelationTypeToMe(int n) { return *R(D(n)->no) & FOLLOWER ? 1 : 0; }
 int hspIsNicknameChanged(int n) { return !!(D(n)->flags & NICKCHANGED); }
 int hspGetGender(int n) { return D(n)->gender; }
 const char* hspGetTodayWords(int n) { return D(n)->words; }
@@ -233,16 +249,15 @@ void hspLoadMyProfile(int handle)
 }
 
 #define REPORT(name, field, kind) void hsp##name(int n, const char* s, int handle) \
-{ member_t* x = my(n); if (x && s) { PUT(x->field, s); changed(kind, s); } ans("On" #name, handle, !x || !s, NULL); }
+{ member_t* x = my(n); int b = !x || !s || !PUT(x->field, s); if (!b) changed(kind, s); ans("On" #name, handle, b, NULL); }
 REPORT(ReportTodayWords, words, 2)
 REPORT(ReportGameUserData, data, 7)
 
 void hspReportNickname(int n, const char* s, int handle)
 {
 	member_t* x = my(n);
-	int b = !x || !s || !*s;
+	int b = !x || !s || !*s || !PUT(x->nick, s);
 	if (!b) {
-		PUT(x->nick, s);
 		x->flags |= NICKCHANGED;
 		changed(1, s);
 	}
@@ -268,8 +283,7 @@ void hspDeleteMyProfileImage(int n, int handle) { image_set(n, 1, "OnDeleteMyPro
 /* the certification number would come by SMS; there is none here, so the phone number asked for is taken as is */
 void hspLoadMyCertificationNo(int n, const char* phoneNo, int handle)
 {
-	int b = !my(n) || !phoneNo || !*phoneNo;
-	if (!b) PUT(phone, phoneNo);
+	int b = !my(n) || !phoneNo || !*phoneNo || !PUT(phone, phoneNo);
 	ans("OnLoadMyCertificationNo", handle, b, NULL);
 }
 
@@ -342,7 +356,7 @@ void hspLoadBlockingMembers(int index, int n, int handle) { page("OnLoadBlocking
 void hspLoadFollowers(int index, int n, int handle) { page("OnLoadFollowers", handle, FOLLOWER, 0, 0, NULL, index, n, 0); }
 /* recommended: members known here that are not followed, blocked or mates yet */
 void hspLoadMembersRecommended(int gameNo, int index, int n, int handle) { page("OnLoadMembersRecommended", handle, 0, FOLLOW | BLOCK | MATE | MBLOCK, 0, NULL, index, n, 0); }
-void hspLoadMembersWithNickname(const char* nick, int index, int n, int handle) { page("OnLoadMembersWithNickname", handle, 0, 0, 0, nick ? nick : "", index, n, 0); }
+void hspLoadMembersWithNickname(const char* nick, int index, int n, int handle) { page("OnLoadMembersWithNickname", handle, 0, 0, 0, nick, index, nick ? n : -1, 0); }
 void hspLoadMembersPlayedGame(int gameNo, int index, int n, int handle) { page("OnLoadMembersPlayedGame", handle, 0, 0, gameNo, NULL, index, n, 0); }
 void hspLoadFollowingMembersPlayedGame(int gameNo, int index, int n, int handle) { page("OnLoadFollowingMembersPlayedGame", handle, FOLLOW, 0, gameNo, NULL, index, n, 0); }
 void hspLoadIdpFriends(int globalIdp, int index, int n, int handle) { page("OnLoadIdpFriends", handle, MATE, 0, 0, NULL, index, globalIdp < 0 || globalIdp > 2 ? -1 : n, FRIEND); }
@@ -566,10 +580,10 @@ static void relate(const char* method, const ll* nos, int n, int already, int ne
 	int i, b = bad(nos, n, 0);
 	sb_int(&d, n);
 	for (i = 0; i < n && !b; i++) {
-		member_t* x = M(nos[i]);
-		int f = x->flags & already, r = f & MATE ? 5 : f & PROPOSED ? 3 : f ? 4 : need && !(x->flags & need) ? 6
+		int* x = R(nos[i]);
+		int f = *x & already, r = f & MATE ? 5 : f & PROPOSED ? 3 : f ? 4 : need && !(*x & need) ? 6
 			: set & MATE && pick(NULL, MATE, 0, 0, NULL) >= MATES_LIMIT ? 1 : 0;
-		if (!r) x->flags = (x->flags | set) & ~clr;
+		if (!r) *x = (*x | set) & ~clr;
 		sb_int(&d, me());
 		sb_int(&d, nos[i]);
 		sb_int(&d, r);
@@ -613,10 +627,11 @@ static void relations(const char* method, const ll* nos, int n, int handle)
 	sb_int(&d, n);
 	for (i = 0; i < n; i++) {
 		member_t* x = M(nos[i]);
+		int f = *R(nos[i]);
 		sb_str(&d, hsp_keep("gameId", NULL));
 		sb_int(&d, me());
 		sb_int(&d, nos[i]);
-		sb_int(&d, x->flags & MATE ? 0 : x->flags & (PROPOSED | TOME) ? 1 : x->flags & PBLOCK ? 2 : x->flags & MBLOCK ? 3 : 4);
+		sb_int(&d, f & MATE ? 0 : f & (PROPOSED | TOME) ? 1 : f & PBLOCK ? 2 : f & MBLOCK ? 3 : 4);
 		sb_int(&d, x->point);
 		sb_str(&d, x->extra);
 		sb_str(&d, x->date);
@@ -643,8 +658,8 @@ void hspLoadSocialPoint(ll no, int handle)
 
 void hspSetAmigoExtraData(ll no, const char* extra, int handle)
 {
-	if (no > 0) PUT(M(no)->extra, extra);
-	ans("OnSetAmigoExtraData", handle, no <= 0, NULL);
+	int b = no <= 0 || !extra || !PUT(M(no)->extra, extra);
+	ans("OnSetAmigoExtraData", handle, b, NULL);
 }
 
 void hspLoadAmigoExtraData(ll no, int handle)
