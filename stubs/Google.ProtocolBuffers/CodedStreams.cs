@@ -73,8 +73,7 @@ namespace Google.ProtocolBuffers {
     public bool ReadTag(out uint fieldTag, out string fieldName) {
       fieldName = null;
       fieldTag = lastTag = input.IsAtEnd ? 0 : Wrap(() => input.ReadTag());
-      gp::WireFormat.WireType type = gp::WireFormat.GetTagWireType(fieldTag);
-      if (type == gp::WireFormat.WireType.EndGroup || type > gp::WireFormat.WireType.Fixed32) {
+      if (WireFormat.IsEndGroupTag(fieldTag) || gp::WireFormat.GetTagWireType(fieldTag) > gp::WireFormat.WireType.Fixed32) {
         throw new InvalidProtocolBufferException("Protocol message contained an end-group tag with no group open, or an invalid wire type.");
       }
       return fieldTag != 0;

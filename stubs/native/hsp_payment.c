@@ -16,7 +16,7 @@ static obj_t* o(int num) { static obj_t none; obj_t* p = hsp_obj(num); return p 
 static int obj_new(obj_t** p) { int num; *p = hsp_obj_new(sizeof(obj_t), &num); return num; }
 static void put(char* d, const char* s) { snprintf(d, 512, "%s", s ? s : ""); }
 static int fits(const char* s) { return !s || strlen(s) < 512; }	/* whether put keeps s whole */
-static long long me(void) { const char* m = hsp_keep("memberNo", NULL); return m ? atoll(m) : 0; }
+static long long me(void) { return hsp_member_no(); }
 
 /* appends "<n>$" and then the n entries written to it (freed) */
 static void sb_list(sb_t* b, int n, sb_t* it)

@@ -28,7 +28,7 @@ static int nmsg, nmail, nrel;
 static char buf[1024], phone[32];
 static const char png[] = "\x89PNG\r\n\x1a\n\0\0\0\rIHDR\0\0\0\1\0\0\0\1\x08\0\0\0\0\x3a\x7e\x9b\x55\0\0\0\nIDATx\xda\x63\xf8\x0f\0\1\1\1\0\x1c\xb0\x8c\x99\0\0\0\0IEND\xae\x42\x60\x82";
 
-static ll me(void) { const char* m = hsp_keep("memberNo", NULL); return m ? atoll(m) : 0; }
+static ll me(void) { return hsp_member_no(); }
 static void now(char* d) { time_t t = time(NULL); strftime(d, 15, "%Y%m%d%H%M%S", localtime(&t)); }
 #define PUT(d, s) (strlen(s) < sizeof d ? strcpy(d, s) : NULL)	/* s whole into array d, or NULL and d untouched */
 
@@ -116,7 +116,8 @@ static int pick(member_t** v, int has, int hasnt, int gameNo, const char* nick)
 	int i, k = 0;
 	for (i = 0; i < nmem; i++) {
 		member_t* x = mems[i];
-		if (x->no > 0 && x->no != me() && (*R(x->no) & has) == has && !(*R(x->no) & hasnt) && (!gameNo || game(x) == gameNo) && (!nick || strstr(x->nick, nick))) {
+		int f = *R(x->no);
+		if (x->no > 0 && x->no != me() && (f & has) == has && !(f & hasnt) && (!gameNo || game(x) == gameNo) && (!nick || strstr(x->nick, nick))) {
 			if (v) v[k] = x;
 			k++;
 		}
