@@ -207,6 +207,7 @@ public class HSPCore
             if(string.IsNullOrEmpty(HSPUnityPlugin.ObjectName))
             {
                HSPLog.Error("HSPUnityPlugin.ObjectName is empty!");
+                instance = null;
                 return(false);
             }
 
@@ -263,6 +264,7 @@ public class HSPCore
             if(string.IsNullOrEmpty(HSPUnityPlugin.ObjectName))
             {
                HSPLog.Error("HSPUnityPlugin.ObjectName is empty!");
+               instance = null;
                return(false);
             }
 

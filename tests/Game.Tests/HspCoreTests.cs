@@ -69,6 +69,8 @@ public class HspCoreTests
 		HSPUnityPlugin.ObjectName = null;
 		try {
 			Assert.False (HSPCore.CreateInstance ());
+			HSPUnityPlugin.ObjectName = name;
+			Assert.True (HSPCore.CreateInstance (HSPUnityPlugin.GameNo, HSPUnityPlugin.GameId, HSPUnityPlugin.GameVersion));
 		} finally {
 			HSPUnityPlugin.ObjectName = name;
 			instance.SetValue (null, null);
