@@ -179,6 +179,7 @@ public class HSPDetailedProfile : IDisposable
     public List<int> GetPlayedGameNoList ()
     {
         List<int> gameNoList = new List<int>();
+    #if ((UNITY_ANDROID && !UNITY_EDITOR) || (UNITY_IPHONE && !UNITY_EDITOR))
         string gameListStr = Util.GetSystemString(hspGetPlayedGameNoList(detailedProfileNum));
         int size = 0;
         Util.StringBuilder.GetIntValue(ref gameListStr, ref size);
@@ -187,6 +188,7 @@ public class HSPDetailedProfile : IDisposable
             Util.StringBuilder.GetIntValue(ref gameListStr, ref gameNoTemp);
             gameNoList.Add(gameNoTemp);
         }
+    #endif
         return gameNoList;
     }
     
