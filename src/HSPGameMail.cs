@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using EVDANO.Hsp;
 using System;
 using System.Runtime.InteropServices;
+using System.Globalization;
 
 /**
  * @brief Game mail
@@ -253,9 +254,9 @@ public class HSPGameMail : IDisposable
         // The native side returns the sent date as a 14-digit string in the yyyyMMddHHmmss format,
         // for example four year digits followed by two digits each for month, day, hour, minute
         // and second. ParseExact throws a FormatException when the string does not match that
-        // exact length and layout, so an empty string cannot be parsed. A null provider means the
-        // current culture is used.
-        dateObject = DateTime.ParseExact(dateString, "yyyyMMddHHmmss", null);
+        // exact length and layout, so an empty string cannot be parsed. The invariant culture
+        // is used.
+        dateObject = DateTime.ParseExact(dateString, "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
 
         return dateObject;
     }
@@ -272,7 +273,7 @@ public class HSPGameMail : IDisposable
         // Uses the same 14-digit yyyyMMddHHmmss layout as the sent date and throws a
         // FormatException on any other shape. The empty DateTime assigned above is always replaced
         // by this result.
-        dateObject = DateTime.ParseExact(dateString, "yyyyMMddHHmmss", null);
+        dateObject = DateTime.ParseExact(dateString, "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
 
         return dateObject;
     }
@@ -349,7 +350,7 @@ public class HSPGameMail : IDisposable
         // GetReceivedDate parse, so a round trip between the two keeps second precision.
         // Sub-second parts of the DateTime are dropped. The mailbox enum goes across as its
         // ordinal value, and the native side receives pageNo and pageSize unchecked.
-        hspLoadGameMails(contentType, (int)targetMailBox, baseDate.ToString("yyyyMMddHHmmss"), pageNo, pageSize, updateReadTime, handle);
+        hspLoadGameMails(contentType, (int)targetMailBox, baseDate.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture), pageNo, pageSize, updateReadTime, handle);
     }
 
     /**

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using Xunit;
 
@@ -141,6 +142,17 @@ public class HspSocialTests
 		Assert.True (r.result.IsSuccess ());
 		HSPGameMail.LoadGameMails (1, HSPGameMail.HSPGameMailBoxType.HSP_GAMEMAIL_BOX_OUTGOING, DateTime.Now, 1, 10, false, r);
 		Assert.Contains ((List<HSPGameMail>)r.data, m => m.GetContent () == "gift" && m.GetReceiverMemberNo () == 903);
+
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo ("th-TH");
+		try {
+			HSPGameMail.LoadGameMails (1, HSPGameMail.HSPGameMailBoxType.HSP_GAMEMAIL_BOX_OUTGOING, DateTime.Now, 1, 10, false, r);
+			Assert.Contains ((List<HSPGameMail>)r.data, m => m.GetContent () == "gift" && m.GetSentDate ().Year == DateTime.Now.Year);
+			HSPGameMail.LoadGameMails (1, HSPGameMail.HSPGameMailBoxType.HSP_GAMEMAIL_BOX_OUTGOING, DateTime.Now.AddYears (-1), 1, 10, false, r);
+			Assert.DoesNotContain ((List<HSPGameMail>)r.data, m => m.GetContent () == "gift");
+		} finally {
+			CultureInfo.CurrentCulture = culture;
+		}
 
 		HSPGameMail.LoadGameMails (1, HSPGameMail.HSPGameMailBoxType.HSP_GAMEMAIL_BOX_OUTGOING, DateTime.Now, 0, 10, false, r);
 		Assert.False (r.result.IsSuccess ());
