@@ -251,7 +251,7 @@ public class HSPRanking : IDisposable
 
         int handle = HSPCallbackHandler.RegisterCallback(callback);
 
-        hspReportRankingScore(5337, (int)score, factor, extraData, handle);
+        hspReportRankingScore(5337, score, factor, extraData, handle);
     }
 
     public interface HSPReportRankingCB

@@ -107,6 +107,9 @@ public class HspPaymentTests
 		ranking.QueryScoresByScope (HSPRanking.HSPRankingScope.HSP_RANKINGSCOPE_ALL, HSPRanking.HSPRankingPeriod.HSP_RANKINGPERIOD_TOTAL, 0, 10, r);
 		Assert.Equal (120, ((HSPScore)r.a).GetScore ());
 		Assert.Equal (1, ((HSPScore)r.a).GetGrade ());
+		HSPRanking.ReportRankingScore (120.5, 7, null, r);
+		ranking.QueryScoresByScope (HSPRanking.HSPRankingScope.HSP_RANKINGSCOPE_ALL, HSPRanking.HSPRankingPeriod.HSP_RANKINGPERIOD_TOTAL, 0, 10, r);
+		Assert.Equal (120.5, ((HSPScore)r.a).GetScore ());
 		HSPRanking.LoadRanking (HSPUnityPlugin.GameNo, 8, r);
 		Assert.Null (r.a);
 		Assert.False (r.result.IsSuccess ());
