@@ -77,12 +77,12 @@ public class HSPTwitter
 	[Obsolete("FeedScreenShot() is deprecated.")]
 	public static void FeedScreenShot (bool doAuthentication, string message, HSPTwitterFeedScreenShotCB callback)
 	{
-		// The capture is only requested here and the file is written later by Unity, so native
-		// code may not find it yet when the call below runs.
+		// The capture is only requested here and the file is written later by Unity, so the
+		// native call below waits until that write has happened.
 		Application.CaptureScreenshot("twitterScreenShot.png");
 		HSPLog.Debug ("Twitter feed screenshot");
 		int handle = HSPCallbackHandler.RegisterCallback (callback);
-		hspTwitterFeedScreenShot (doAuthentication, message, handle);
+		HSPScreenShotRunner.RunAfterCapture (() => hspTwitterFeedScreenShot (doAuthentication, message, handle));
 	}
 
 	public interface HSPTwitterFeedImageCB
@@ -126,7 +126,7 @@ public class HSPTwitter
 		Application.CaptureScreenshot("twitterScreenShot.png");
 		HSPLog.Debug ("Twitter feed screenshot by UI");
 		int handle = HSPCallbackHandler.RegisterCallback (callback);
-		hspTwitterFeedScreenShotByUI (doAuthentication, message, handle);
+		HSPScreenShotRunner.RunAfterCapture (() => hspTwitterFeedScreenShotByUI (doAuthentication, message, handle));
 	}
 	
 	public interface HSPTwitterFeedImageByUICB
