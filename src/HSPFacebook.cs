@@ -126,7 +126,7 @@ public class HSPFacebook
         // The native upload receives only the flag, message and handle, with no path; the file
         // name written above is the same in both screenshot methods.
         int handle = EVDANO.Hsp.HSPCallbackHandler.RegisterCallback(callback);
-        hspUploadFBScreenShot(doAuthentication, message, handle);
+        HSPScreenShotRunner.RunAfterCapture(() => hspUploadFBScreenShot(doAuthentication, message, handle));
     }
 
     public interface HSPFacebookFeedByUICB
@@ -166,7 +166,7 @@ public class HSPFacebook
 
         int handle = EVDANO.Hsp.HSPCallbackHandler.RegisterCallback(callback);
         // Differs from UploadScreenShot only in the native entry point called.
-        hspUploadFBScreenShotByUI(doAuthentication, message, handle);
+        HSPScreenShotRunner.RunAfterCapture(() => hspUploadFBScreenShotByUI(doAuthentication, message, handle));
     }
 
     public interface HSPFacebookUploadImageByUICB
