@@ -147,7 +147,7 @@ public class HSPDetailedProfile : IDisposable
     #if ((UNITY_ANDROID && !UNITY_EDITOR) || (UNITY_IPHONE && !UNITY_EDITOR))
             string endDate = Util.GetSystemString(hspGetPunishmentEndDate(detailedProfileNum, (int)type));
             DateTime result = new DateTime();
-            result = DateTime.ParseExact(endDate, "yyyyMMddHHmmss", null);
+            result = DateTime.ParseExact(endDate, "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
             return result;
     #else
             return new DateTime();

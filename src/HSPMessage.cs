@@ -294,8 +294,8 @@ public class HSPMessage : IDisposable
         DateTime dateObject = new DateTime();
         // The native side returns the sent date as a 14-digit yyyyMMddHHmmss string. ParseExact
         // throws a FormatException for any other length or layout, including an empty string, and
-        // the null provider selects the current culture.
-        dateObject = DateTime.ParseExact(dateString, "yyyyMMddHHmmss", null);
+        // the invariant culture reads it as a Gregorian date.
+        dateObject = DateTime.ParseExact(dateString, "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
                                                 
         return dateObject;        
     }

@@ -125,7 +125,7 @@ public class HSPProfile : IDisposable
 		// Parses with the exact pattern yyyyMMddHHmmss, e.g. "20240131235959" becomes 31 Jan 2024
 		// 23:59:59. An empty or malformed string throws FormatException, and a null string throws
 		// ArgumentNullException.
-		date = DateTime.ParseExact(dateString, "yyyyMMddHHmmss", null);
+		date = DateTime.ParseExact(dateString, "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
 
 		return	date;
 	}

@@ -110,8 +110,8 @@ public class HSPRanking : IDisposable
             return result;
         }
 
-        // A null provider makes ParseExact use the current culture's format info.
-        result = DateTime.ParseExact(resetDate, "yyyyMMddHHmmss", null);
+        // The invariant culture reads the digits as Gregorian dates, whatever the device's calendar.
+        result = DateTime.ParseExact(resetDate, "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
         return result;
     }
     #endregion
