@@ -383,8 +383,8 @@ public class HSPAmigo
 		
 		long[] memberNoArray = new long[memberNos.Count];
 		int i = 0;
-		foreach (long cur in memberNos) {
-			memberNoArray [i] = cur;
+		foreach (long memberNo in memberNos) {
+			memberNoArray [i] = memberNo;
 			++i;
 		}
 		
@@ -401,8 +401,8 @@ public class HSPAmigo
 		
 		long[] memberNoArray = new long[memberNos.Count];
 		int i = 0;
-		foreach (long cur in memberNos) {
-			memberNoArray [i] = cur;
+		foreach (long memberNo in memberNos) {
+			memberNoArray [i] = memberNo;
 			++i;
 		}
 		

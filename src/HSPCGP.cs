@@ -376,25 +376,25 @@ public class HSPCGP
         }
 
 
-        private static int hspGetPromoItemPromotionId(int promotionInfoNum) { return -1; }
+        private static int hspGetPromoItemPromotionId(int promotionItemNum) { return -1; }
 
-        private static int hspGetPromoItemPromotionType(int promotionInfoNum) { return -1; }
+        private static int hspGetPromoItemPromotionType(int promotionItemNum) { return -1; }
 
-        private static int hspGetPromoItemPromotionTypeCode(int promotionInfoNum) { return -1; }
+        private static int hspGetPromoItemPromotionTypeCode(int promotionItemNum) { return -1; }
 
-        private static string hspGetPromoItemEventUrl(int promotionInfoNum) { return null; }
+        private static string hspGetPromoItemEventUrl(int promotionItemNum) { return null; }
 
-        private static string hspGetPromoItemRewardCode(int promotionInfoNum) { return null; }
+        private static string hspGetPromoItemRewardCode(int promotionItemNum) { return null; }
 
-        private static int hspGetPromoItemRewardValue(int promotionInfoNum) { return -1; }
+        private static int hspGetPromoItemRewardValue(int promotionItemNum) { return -1; }
 
-        private static string hspGetPromoItemBubbleText(int promotionInfoNum) { return null; }
+        private static string hspGetPromoItemBubbleText(int promotionItemNum) { return null; }
 
-        private static string hspGetPromoItemButtonUrl(int promotionInfoNum) { return null; }
+        private static string hspGetPromoItemButtonUrl(int promotionItemNum) { return null; }
 
-        private static string hspGetPromoItemBannerPortUrl(int promotionInfoNum) { return null; }
+        private static string hspGetPromoItemBannerPortUrl(int promotionItemNum) { return null; }
 
-        private static string hspGetPromoItemBannerLandUrl(int promotionInfoNum) { return null; }
+        private static string hspGetPromoItemBannerLandUrl(int promotionItemNum) { return null; }
     }
     #endregion
 
@@ -408,8 +408,8 @@ public class HSPCGP
         // the native side answers. The bool return value only reports whether the request was
         // issued; the promotion state arrives later through OnCheckPromotion.
         HSPLog.Debug("Check promotion");
-        int registKey = HSPCallbackHandler.RegisterCallback(callback);
-        return hspCheckPromotion(registKey);
+        int handle = HSPCallbackHandler.RegisterCallback(callback);
+        return hspCheckPromotion(handle);
     }
 
     /// <summary>
@@ -441,9 +441,7 @@ public class HSPCGP
             return null;
         }
 
-        HSPPromotionInfo result = new HSPPromotionInfo(infoNum);
-
-        return result;
+        return new HSPPromotionInfo(infoNum);
     }
 
     /// <summary>

@@ -146,9 +146,7 @@ public class HSPDetailedProfile : IDisposable
     {
     #if ((UNITY_ANDROID && !UNITY_EDITOR) || (UNITY_IPHONE && !UNITY_EDITOR))
             string endDate = Util.GetSystemString(hspGetPunishmentEndDate(detailedProfileNum, (int)type));
-            DateTime result = new DateTime();
-            result = DateTime.ParseExact(endDate, "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
-            return result;
+            return DateTime.ParseExact(endDate, "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
     #else
             return new DateTime();
     #endif

@@ -250,15 +250,12 @@ public class HSPGameMail : IDisposable
     {
         string dateString = Util.GetSystemString(hspGetGameMailSentDate(this.gameMailNum));
 
-        DateTime dateObject = new DateTime();
         // The native side returns the sent date as a 14-digit string in the yyyyMMddHHmmss format,
         // for example four year digits followed by two digits each for month, day, hour, minute
         // and second. ParseExact throws a FormatException when the string does not match that
         // exact length and layout, so an empty string cannot be parsed. The invariant culture
         // is used.
-        dateObject = DateTime.ParseExact(dateString, "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
-
-        return dateObject;
+        return DateTime.ParseExact(dateString, "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
     }
 
     /**
@@ -269,13 +266,9 @@ public class HSPGameMail : IDisposable
     {
         string dateString = Util.GetSystemString(hspGetGameMailReceivedDate(this.gameMailNum));
 
-        DateTime dateObject = new DateTime();
         // Uses the same 14-digit yyyyMMddHHmmss layout as the sent date and throws a
-        // FormatException on any other shape. The empty DateTime assigned above is always replaced
-        // by this result.
-        dateObject = DateTime.ParseExact(dateString, "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
-
-        return dateObject;
+        // FormatException on any other shape.
+        return DateTime.ParseExact(dateString, "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
     }
 
     /**

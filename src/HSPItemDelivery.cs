@@ -32,9 +32,9 @@ public class HSPItemDelivery
 		var array = new long[itemSequences.Count];
 		int index = 0;
 		
-		foreach (long itemSequenceList in itemSequences)
+		foreach (long itemSequence in itemSequences)
 		{
-			array[index] = itemSequenceList;
+			array[index] = itemSequence;
 			index++;
 		}
 

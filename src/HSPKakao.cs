@@ -58,9 +58,9 @@ public class HSPKakao
         // Member numbers are 64-bit and go to the native side as a long[] with a separate count.
         long[] memberNoArray = new long[memberNos.Count];
         int counter = 0;
-        foreach(long id in memberNos)
+        foreach(long memberNo in memberNos)
         {
-            memberNoArray[counter] = id;
+            memberNoArray[counter] = memberNo;
             counter++;
         }
 

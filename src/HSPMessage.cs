@@ -291,13 +291,10 @@ public class HSPMessage : IDisposable
     {
         string dateString = Util.GetSystemString(hspGetMessageSendedDate(this.messageNum));
 
-        DateTime dateObject = new DateTime();
         // The native side returns the sent date as a 14-digit yyyyMMddHHmmss string. ParseExact
         // throws a FormatException for any other length or layout, including an empty string, and
         // the invariant culture reads it as a Gregorian date.
-        dateObject = DateTime.ParseExact(dateString, "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
-                                                
-        return dateObject;        
+        return DateTime.ParseExact(dateString, "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
     }
 
     /**

@@ -26,13 +26,13 @@ public class HSPPaymentItemInfo
 	private int mItemQuantity;
 	
 	/*! @brief Constructor of HSPPaymentItemInfo. */
-	public HSPPaymentItemInfo(string itemId, string itemName, int itemProvideType, int itemUserType, string itemDescription, string itemInformation, int itemQuantity)
+	public HSPPaymentItemInfo(string itemId, string itemName, int itemProvideType, int itemUseType, string itemDescription, string itemInformation, int itemQuantity)
 	{
 		mItemID = itemId;
 		mItemName = itemName;
 		// An unchecked enum cast, so out-of-range native values are kept as they arrive.
 		mItemProvideType = (HSPItemProvideType)itemProvideType;
-		mItemUseType = (HSPItemUseType)itemUserType;
+		mItemUseType = (HSPItemUseType)itemUseType;
 		mItemDescription = itemDescription;
 		mItemInfomation = itemInformation;
 		mItemQuantity = itemQuantity;

@@ -126,14 +126,14 @@ public class HSPPaymentProductInfo: IDisposable
 	
 	public List<HSPPaymentItemInfo> GetItemInfoList()
 	{
-		// Despite the name, the data is read in order as a count followed by fields, and each Get
+		// The data is read in order as a count followed by fields, and each Get
 		// call consumes its value from the front of the string.
-		String jsonEncodedData = Util.GetSystemString(hspGetItemInfoList(productInfoNum));
+		String encodedData = Util.GetSystemString(hspGetItemInfoList(productInfoNum));
 		List<HSPPaymentItemInfo> itemInfoList = new List<HSPPaymentItemInfo>();
 		
 		int listSize = 0;
-		// A missing or unreadable count leaves listSize at 0, giving an empty list.
-		Util.StringBuilder.GetIntValue(ref jsonEncodedData, ref listSize);
+		// A missing count leaves listSize at 0, giving an empty list.
+		Util.StringBuilder.GetIntValue(ref encodedData, ref listSize);
 		for(int idx = 0; idx < listSize; ++idx)
 		{
 			string itemID = string.Empty;
@@ -146,13 +146,13 @@ public class HSPPaymentProductInfo: IDisposable
 			
 			// The read order must match the native encoding exactly: ID, name, provide type, use
 			// type, description, information, quantity. Reordering shifts every later field.
-			Util.StringBuilder.GetStringValue(ref jsonEncodedData, ref itemID);
-			Util.StringBuilder.GetStringValue(ref jsonEncodedData, ref itemName);
-			Util.StringBuilder.GetIntValue(ref jsonEncodedData, ref itemProvideType);
-			Util.StringBuilder.GetIntValue(ref jsonEncodedData, ref itemUseType);
-			Util.StringBuilder.GetStringValue(ref jsonEncodedData, ref itemDescription);
-			Util.StringBuilder.GetStringValue(ref jsonEncodedData, ref itemInformation);
-			Util.StringBuilder.GetIntValue(ref jsonEncodedData, ref itemQuantity);
+			Util.StringBuilder.GetStringValue(ref encodedData, ref itemID);
+			Util.StringBuilder.GetStringValue(ref encodedData, ref itemName);
+			Util.StringBuilder.GetIntValue(ref encodedData, ref itemProvideType);
+			Util.StringBuilder.GetIntValue(ref encodedData, ref itemUseType);
+			Util.StringBuilder.GetStringValue(ref encodedData, ref itemDescription);
+			Util.StringBuilder.GetStringValue(ref encodedData, ref itemInformation);
+			Util.StringBuilder.GetIntValue(ref encodedData, ref itemQuantity);
 			
 			itemInfoList.Add(new HSPPaymentItemInfo(itemID
 											, itemName

@@ -120,14 +120,10 @@ public class HSPProfile : IDisposable
 	{
 		/*! Date String : yyyyMMddHHmmss. */
 		string dateString = Util.GetSystemString(hspGetLastLoginDate(profileNum));
-		DateTime date = new DateTime();
-		
 		// Parses with the exact pattern yyyyMMddHHmmss, e.g. "20240131235959" becomes 31 Jan 2024
 		// 23:59:59. An empty or malformed string throws FormatException, and a null string throws
 		// ArgumentNullException.
-		date = DateTime.ParseExact(dateString, "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
-
-		return	date;
+		return DateTime.ParseExact(dateString, "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
 	}
 
 	/*! @brief

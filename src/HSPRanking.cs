@@ -347,15 +347,15 @@ public class HSPRanking : IDisposable
         HSPLog.Debug(String.Format("Query score in members. Period : {0}, Index : {1}, Count : {2}", period, index, count));
 
         int handle = HSPCallbackHandler.RegisterCallback(callback);
-        Int64[] memberNosJava = new Int64[memberNos.Count];
+        Int64[] memberNosArray = new Int64[memberNos.Count];
         int i = 0;
         foreach (Int64 memberNo in memberNos)
         {
-            memberNosJava[i] = memberNo;
+            memberNosArray[i] = memberNo;
             i++;
         }
 
-        hspLoadRankingScoresInMembers(rankingNum, memberNosJava, memberNosJava.Length, (int)period, index, count, handle);
+        hspLoadRankingScoresInMembers(rankingNum, memberNosArray, memberNosArray.Length, (int)period, index, count, handle);
     }
 
     [System.Runtime.InteropServices.DllImport("__Internal")]
@@ -369,15 +369,15 @@ public class HSPRanking : IDisposable
         HSPLog.Debug(String.Format("Query prev score in members. Period : {0}, Index : {1}, Count : {2}", period, index, count));
 
         int handle = HSPCallbackHandler.RegisterCallback(callback);
-        Int64[] memberNosJava = new Int64[memberNos.Count];
+        Int64[] memberNosArray = new Int64[memberNos.Count];
         int i = 0;
         foreach (Int64 memberNo in memberNos)
         {
-            memberNosJava[i] = memberNo;
+            memberNosArray[i] = memberNo;
             i++;
         }
 
-        hspLoadPrevRankingScoresInMembers(rankingNum, memberNosJava, memberNosJava.Length, (int)period, index, count, handle);
+        hspLoadPrevRankingScoresInMembers(rankingNum, memberNosArray, memberNosArray.Length, (int)period, index, count, handle);
     }
     #endregion
 }

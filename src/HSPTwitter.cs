@@ -185,9 +185,9 @@ public class HSPTwitter
 		// Copies into an array because the native side takes a raw long array plus an explicit
 		// count; an empty list sends a count of zero.
 		long[] idCodesArray = new long[idCodes.Count];
-		int codesNo = 0;
+		int index = 0;
 		foreach (long id in idCodes) {
-			idCodesArray[codesNo++] = id;
+			idCodesArray[index++] = id;
 		}
 		// A null list throws at Count above, after the callback has already been registered.
 		hspLoadTwitterFriendInfos (idCodesArray, idCodesArray.Length, handle);

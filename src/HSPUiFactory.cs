@@ -35,7 +35,6 @@ public class HSPUiFactory
         }
 
         // The caller owns the returned URI and should Dispose it to release its native entry.
-        HSPUiUri uiUri = new HSPUiUri(handle);
-        return uiUri;
+        return new HSPUiUri(handle);
     }
 }

@@ -14,7 +14,7 @@ namespace EVDANO.Hsp
 		/// Handles start at 0 and only increase; after int.MaxValue calls the increment wraps
 		/// negative.
 		/// </summary>
-		static int handle = 0;
+		static int nextHandle = 0;
 		static Dictionary<int, System.Object> callbackDic = new Dictionary<int, System.Object> ();
 
 		public static int RegisterCallback (System.Object callback)
@@ -22,8 +22,8 @@ namespace EVDANO.Hsp
 			if (callback != null) {
 				// Dictionary.Add throws on a duplicate key, which can only happen after the
 				// counter wraps around.
-				callbackDic.Add (handle, callback);
-				return handle++;
+				callbackDic.Add (nextHandle, callback);
+				return nextHandle++;
 			}
 			// -1 marks "no callback"; a counter that has wrapped can also reach -1.
 			return -1;
