@@ -192,8 +192,8 @@ public static class Msg {
     MsgResetGirlCooltimeAns.Msg = new GeneratedExtensionLite<global::entry,global::MsgResetGirlCooltimeAns>("MsgResetGirlCooltimeAns.msg", global::entry.DefaultInstance, null, global::MsgResetGirlCooltimeAns.DefaultInstance, null, 304, Google.ProtocolBuffers.Descriptors.FieldType.Message);
     MsgBuyCoinReq.Msg = new GeneratedExtensionLite<global::entry,global::MsgBuyCoinReq>("MsgBuyCoinReq.msg", global::entry.DefaultInstance, null, global::MsgBuyCoinReq.DefaultInstance, null, 311, Google.ProtocolBuffers.Descriptors.FieldType.Message);
     MsgBuyCoinAns.Msg = new GeneratedExtensionLite<global::entry,global::MsgBuyCoinAns>("MsgBuyCoinAns.msg", global::entry.DefaultInstance, null, global::MsgBuyCoinAns.DefaultInstance, null, 312, Google.ProtocolBuffers.Descriptors.FieldType.Message);
-    // The account group starts at 351. A new account message should take a free number in 351 to
-    // 358 or just above. Moving an existing one would break peers that still use the old number.
+    // The account group starts at 351 and fills 351 to 358. A new account message should take a
+    // free number above 358. Moving an existing one would break peers that still use the old number.
     MsgAuthReq.Msg = new GeneratedExtensionLite<global::entry,global::MsgAuthReq>("MsgAuthReq.msg", global::entry.DefaultInstance, null, global::MsgAuthReq.DefaultInstance, null, 351, Google.ProtocolBuffers.Descriptors.FieldType.Message);
     MsgAuthAns.Msg = new GeneratedExtensionLite<global::entry,global::MsgAuthAns>("MsgAuthAns.msg", global::entry.DefaultInstance, null, global::MsgAuthAns.DefaultInstance, null, 352, Google.ProtocolBuffers.Descriptors.FieldType.Message);
     MsgSignInReq.Msg = new GeneratedExtensionLite<global::entry,global::MsgSignInReq>("MsgSignInReq.msg", global::entry.DefaultInstance, null, global::MsgSignInReq.DefaultInstance, null, 353, Google.ProtocolBuffers.Descriptors.FieldType.Message);

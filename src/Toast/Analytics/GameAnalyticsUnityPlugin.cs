@@ -28,7 +28,7 @@ namespace Toast.Analytics
 				// The getter never assigns _controller itself. It only runs Awake on a controller
 				// found in the scene, so it returns null unless that Awake sets the field.
 				if (_controller == null &&
-				    null != (GameAnalyticsUnityPluginController)(UnityEngine.Object.FindObjectOfType (typeof(GameAnalyticsUnityPluginController)))) {
+				    null != UnityEngine.Object.FindObjectOfType (typeof(GameAnalyticsUnityPluginController))) {
 					((GameAnalyticsUnityPluginController)(UnityEngine.Object.FindObjectOfType (typeof(GameAnalyticsUnityPluginController)))).Awake ();
 				}
 				return _controller;
