@@ -32,7 +32,7 @@ static ll me(void) { return hsp_member_no(); }
 static void now(char* d) { time_t t = time(NULL); strftime(d, 15, "%Y%m%d%H%M%S", localtime(&t)); }
 #define PUT(d, s) (strlen(s) < sizeof d ? strcpy(d, s) : NULL)	/* s whole into array d, or NULL and d untouched */
 
-static member_t* M(ll no)
+static member_t* member(ll no)
 {
 	int i;
 	for (i = 0; i < nmem; i++)
@@ -46,7 +46,7 @@ static member_t* M(ll no)
 }
 
 /* my relation flags to member no (known as a member from then on) */
-static int* R(ll no)
+static int* rel_to(ll no)
 {
 	int i;
 	for (i = 0; i < nrel; i++)
@@ -54,18 +54,18 @@ static int* R(ll no)
 	rels = realloc(rels, (nrel + 1) * sizeof *rels);
 	rels[nrel] = calloc(1, sizeof(rel_t));
 	rels[nrel]->owner = me();
-	rels[nrel]->no = M(no)->no;
+	rels[nrel]->no = member(no)->no;
 	return &rels[nrel++]->flags;
 }
 
 static int obj(int kind, ll key) { int num; obj_t* o = hsp_obj_new(sizeof(obj_t), &num); o->kind = kind; o->key = key; return num; }
 static ll key(int num, int kind) { obj_t* o = hsp_obj(num); return o && o->kind == kind ? o->key : -1; }
-static member_t* P(int num) { return M(key(num, PROFILE)); }
-static member_t* D(int num) { return M(key(num, DETAILED)); }
-static note_t* G(note_t* v, int n, int num, int kind) { static note_t none; ll k = key(num, kind); return k >= 0 && k < n ? &v[k] : &none; }
-#define MSG(n) G(msgs, nmsg, n, MESSAGE)
-#define ML(n) G(mails, nmail, n, MAIL)
-static member_t* my(int num) { return key(num, PROFILE) == me() && me() ? M(me()) : NULL; }
+static member_t* profile(int num) { return member(key(num, PROFILE)); }
+static member_t* detailed(int num) { return member(key(num, DETAILED)); }
+static note_t* note(note_t* v, int n, int num, int kind) { static note_t none; ll k = key(num, kind); return k >= 0 && k < n ? &v[k] : &none; }
+#define MSG(n) note(msgs, nmsg, n, MESSAGE)
+#define ML(n) note(mails, nmail, n, MAIL)
+static member_t* my(int num) { return key(num, PROFILE) == me() && me() ? member(me()) : NULL; }
 static int game(member_t* x) { const char* g = hsp_keep("gameNo", NULL); return x->no == me() && g ? atoi(g) : 0; }
 static const char* idp(ll no) { snprintf(buf, sizeof buf, "id%lld", no); return buf; }
 static ll idp_no(const char* id) { ll no = 0; char c; return id && sscanf(id, "id%lld%c", &no, &c) == 1 && no > 0 ? no : 0; }
@@ -103,7 +103,7 @@ static const char* image(ll no, int thumb)
 	FILE* f;
 	url = realloc(url, (tmp ? strlen(tmp) : 0) + 64);
 	sprintf(url, "file://%s/hsp_profile_%lld%s.png", tmp && *tmp ? tmp : "/tmp", no, thumb ? "_s" : "");
-	if (!(M(no)->flags & NOIMAGE) && (f = fopen(url + 7, "wb"))) {
+	if (!(member(no)->flags & NOIMAGE) && (f = fopen(url + 7, "wb"))) {
 		fwrite(png, 1, sizeof png - 1, f);
 		fclose(f);
 	}
@@ -116,7 +116,7 @@ static int pick(member_t** v, int has, int hasnt, int gameNo, const char* nick)
 	int i, k = 0;
 	for (i = 0; i < nmem; i++) {
 		member_t* x = mems[i];
-		int f = *R(x->no);
+		int f = *rel_to(x->no);
 		if (x->no > 0 && x->no != me() && (f & has) == has && !(f & hasnt) && (!gameNo || game(x) == gameNo) && (!nick || strstr(x->nick, nick))) {
 			if (v) v[k] = x;
 			k++;
@@ -153,7 +153,7 @@ static void longs(const char* method, int handle, const ll* nos, int n, int set,
 	sb_int(&d, n);
 	for (i = 0; i < n; i++) {
 		sb_int(&d, nos[i]);
-		if (!b) *R(nos[i]) = (*R(nos[i]) | set) & ~clr;
+		if (!b) *rel_to(nos[i]) = (*rel_to(nos[i]) | set) & ~clr;
 	}
 	ans(method, handle, b, answer ? &d : NULL);
 	if (!answer) free(d.s);
@@ -161,13 +161,13 @@ static void longs(const char* method, int handle, const ll* nos, int n, int set,
 
 /* ---- HSPProfile, HSPDetailedProfile ---- */
 ll hspGetProfileMemberNo(int n) { return key(n, PROFILE); }
-const char* hspGetNickname(int n) { return P(n)->nick; }
-int hspIsValidUser(int n) { return P(n)->no > 0; }
-int hspIsOnlineExposed(int n) { return !!(P(n)->flags & EXONLINE); }
-const char* hspGetLastLoginDate(int n) { return P(n)->date; }
-int hspGetRecentPlayedGameNo(int n) { return game(P(n)); }
-int hspGetDetailedProfile(int n) { return P(n)->flags & DETAIL ? obj(DETAILED, P(n)->no) : -1; }
-const char* hspGetProfileImageUrl(int n, int thumb) { return image(P(n)->no, thumb); }
+const char* hspGetNickname(int n) { return profile(n)->nick; }
+int hspIsValidUser(int n) { return profile(n)->no > 0; }
+int hspIsOnlineExposed(int n) { return !!(profile(n)->flags & EXONLINE); }
+const char* hspGetLastLoginDate(int n) { return profile(n)->date; }
+int hspGetRecentPlayedGameNo(int n) { return game(profile(n)); }
+int hspGetDetailedProfile(int n) { return profile(n)->flags & DETAIL ? obj(DETAILED, profile(n)->no) : -1; }
+const char* hspGetProfileImageUrl(int n, int thumb) { return image(profile(n)->no, thumb); }
 const char* hspGetProfileImageUrl2(ll no, int thumb) { return image(no, thumb); }
 
 void hspLoadProfileImageUrls(const ll* nos, int n, int thumb, int handle)
@@ -184,7 +184,7 @@ void hspLoadProfiles(const ll* nos, int n, int handle)
 	sb_t d = {0};
 	int i, b = bad(nos, n, 1);
 	sb_int(&d, n);
-	for (i = 0; i < n && !b; i++) sb_int(&d, obj(PROFILE, M(nos[i])->no));
+	for (i = 0; i < n && !b; i++) sb_int(&d, obj(PROFILE, member(nos[i])->no));
 	ans("OnLoadProfiles", handle, b, &d);
 }
 
@@ -195,7 +195,7 @@ void hspLoadCurrentGameNos(const ll* nos, int n, int handle)
 	sb_int(&d, n);
 	for (i = 0; i < n; i++) {
 		sb_int(&d, nos[i]);
-		sb_int(&d, game(M(nos[i])));
+		sb_int(&d, game(member(nos[i])));
 	}
 	ans("OnLoadCurrentGameNos", handle, bad(nos, n, 1), &d);
 }
@@ -204,23 +204,23 @@ void hspLoadDetailedProfile(int n, int handle)
 {
 	sb_t d = {0};
 	int b = key(n, PROFILE) <= 0;
-	if (!b) P(n)->flags |= DETAIL;
-	sb_int(&d, b ? -1 : obj(DETAILED, P(n)->no));
+	if (!b) profile(n)->flags |= DETAIL;
+	sb_int(&d, b ? -1 : obj(DETAILED, profile(n)->no));
 	ans("OnLoadDetailedProfile", handle, b, &d);
 }
 
 int hspIsAdmin(int n) { return 0; }
-int hspGetRelationTypeFromMe(int n) { return *R(D(n)->no) & BLOCK ? 2 : *R(D(n)->no) & FOLLOW ? 1 : 0; }
-int hspGetRelationTypeToMe(int n) { return *R(D(n)->no) & FOLLOWER ? 1 : 0; }
-int hspIsNicknameChanged(int n) { return !!(D(n)->flags & NICKCHANGED); }
-int hspGetGender(int n) { return D(n)->gender; }
-const char* hspGetTodayWords(int n) { return D(n)->words; }
-int hspIsAgeExposed(int n) { return !!(D(n)->flags & EXAGE); }
-int hspIsGenderExposed(int n) { return !!(D(n)->flags & EXGENDER); }
+int hspGetRelationTypeFromMe(int n) { return *rel_to(detailed(n)->no) & BLOCK ? 2 : *rel_to(detailed(n)->no) & FOLLOW ? 1 : 0; }
+int hspGetRelationTypeToMe(int n) { return *rel_to(detailed(n)->no) & FOLLOWER ? 1 : 0; }
+int hspIsNicknameChanged(int n) { return !!(detailed(n)->flags & NICKCHANGED); }
+int hspGetGender(int n) { return detailed(n)->gender; }
+const char* hspGetTodayWords(int n) { return detailed(n)->words; }
+int hspIsAgeExposed(int n) { return !!(detailed(n)->flags & EXAGE); }
+int hspIsGenderExposed(int n) { return !!(detailed(n)->flags & EXGENDER); }
 int hspGetPunishmentCount(int n, int type) { return 0; }
 /* never punished: the end is now */
 const char* hspGetPunishmentEndDate(int n, int type) { now(buf); return buf; }
-const char* hspGetGameUserData(int n) { return D(n)->data; }
+const char* hspGetGameUserData(int n) { return detailed(n)->data; }
 
 static int age(member_t* x)
 {
@@ -228,24 +228,24 @@ static int age(member_t* x)
 	struct tm* tm = localtime(&t);
 	return x->birth ? ((tm->tm_year + 1900) * 10000 + (tm->tm_mon + 1) * 100 + tm->tm_mday - x->birth) / 10000 : -1;
 }
-int hspGetAge(int n) { return age(D(n)); }
+int hspGetAge(int n) { return age(detailed(n)); }
 
 const char* hspGetPlayedGameNoList(int n)
 {
-	int g = game(D(n));
+	int g = game(detailed(n));
 	snprintf(buf, sizeof buf, g ? "1$%d$" : "0$", g);
 	return buf;
 }
 
 /* ---- HSPMyProfile ---- */
-const char* hspGetMyDrametorId(int n) { return idp(P(n)->no); }
-int hspUseMyAddressBook(int n) { return !!(P(n)->flags & ADDRBOOK); }
-const char* hspGetMyPhoneNo(int n) { return P(n)->phone; }
+const char* hspGetMyDrametorId(int n) { return idp(profile(n)->no); }
+int hspUseMyAddressBook(int n) { return !!(profile(n)->flags & ADDRBOOK); }
+const char* hspGetMyPhoneNo(int n) { return profile(n)->phone; }
 
 void hspLoadMyProfile(int handle)
 {
 	sb_t d = {0};
-	sb_int(&d, me() ? obj(PROFILE, M(me())->no) : -1);
+	sb_int(&d, me() ? obj(PROFILE, member(me())->no) : -1);
 	ans("OnLoadMyProfile", handle, 0, &d);
 }
 
@@ -362,7 +362,7 @@ void hspLoadMembersPlayedGame(int gameNo, int index, int n, int handle) { page("
 void hspLoadFollowingMembersPlayedGame(int gameNo, int index, int n, int handle) { page("OnLoadFollowingMembersPlayedGame", handle, FOLLOW, 0, gameNo, NULL, index, n, 0); }
 void hspLoadIdpFriends(int globalIdp, int index, int n, int handle) { page("OnLoadIdpFriends", handle, MATE, 0, 0, NULL, index, globalIdp < 0 || globalIdp > 2 ? -1 : n, FRIEND); }
 const char* hspGetSocialId(int n) { return idp(key(n, FRIEND)); }
-const char* hspGetSocialNickname(int n) { return M(key(n, FRIEND))->nick; }
+const char* hspGetSocialNickname(int n) { return member(key(n, FRIEND))->nick; }
 const char* hspGetSocialPhotoUrl(int n) { return image(key(n, FRIEND), 1); }
 
 /* nothing is sent from here: a request naming its receiver is taken */
@@ -466,7 +466,7 @@ void hspSendPacket(ll to, int type, const unsigned char* data, int n, int handle
 	sb_t e = {0};
 	int i;
 	if (to == me() && me() && n >= 0) {
-		sb_int(&e, game(M(me())));
+		sb_int(&e, game(member(me())));
 		sb_int(&e, type);
 		sb_int(&e, me());
 		sb_int(&e, n);
@@ -581,7 +581,7 @@ static void relate(const char* method, const ll* nos, int n, int already, int ne
 	int i, b = bad(nos, n, 0);
 	sb_int(&d, n);
 	for (i = 0; i < n && !b; i++) {
-		int* x = R(nos[i]);
+		int* x = rel_to(nos[i]);
 		int f = *x & already, r = f & MATE ? 5 : f & PROPOSED ? 3 : f ? 4 : need && !(*x & need) ? 6
 			: set & MATE && pick(NULL, MATE, 0, 0, NULL) >= MATES_LIMIT ? 1 : 0;
 		if (!r) *x = (*x | set) & ~clr;
@@ -627,8 +627,8 @@ static void relations(const char* method, const ll* nos, int n, int handle)
 	int i;
 	sb_int(&d, n);
 	for (i = 0; i < n; i++) {
-		member_t* x = M(nos[i]);
-		int f = *R(nos[i]);
+		member_t* x = member(nos[i]);
+		int f = *rel_to(nos[i]);
 		sb_str(&d, hsp_keep("gameId", NULL));
 		sb_int(&d, me());
 		sb_int(&d, nos[i]);
@@ -646,27 +646,27 @@ void hspLoadAmigoRelationsAll(const ll* nos, int n, int handle) { relations("OnL
 void hspSetSocialPoint(int type, ll no, ll point, int handle)
 {
 	int b = no <= 0 || type < 0 || type > 1;
-	if (!b) M(no)->point = type ? point : M(no)->point + point;
+	if (!b) member(no)->point = type ? point : member(no)->point + point;
 	ans("OnSetSocialPoint", handle, b, NULL);
 }
 
 void hspLoadSocialPoint(ll no, int handle)
 {
 	sb_t d = {0};
-	sb_int(&d, M(no)->point);
+	sb_int(&d, member(no)->point);
 	ans("OnLoadSocialPoint", handle, no <= 0, &d);
 }
 
 void hspSetAmigoExtraData(ll no, const char* extra, int handle)
 {
-	int b = no <= 0 || !extra || !PUT(M(no)->extra, extra);
+	int b = no <= 0 || !extra || !PUT(member(no)->extra, extra);
 	ans("OnSetAmigoExtraData", handle, b, NULL);
 }
 
 void hspLoadAmigoExtraData(ll no, int handle)
 {
 	sb_t d = {0};
-	sb_str(&d, M(no)->extra);
+	sb_str(&d, member(no)->extra);
 	ans("OnLoadAmigoExtraData", handle, no <= 0, &d);
 }
 
@@ -681,7 +681,7 @@ static void sns_in(const char* method, int* in, int v, int handle) { if (me()) *
 static void user_name(const char* method, const char* idCode, int handle)
 {
 	sb_t d = {0};
-	sb_str(&d, idp_no(idCode) ? M(idp_no(idCode))->nick : "");
+	sb_str(&d, idp_no(idCode) ? member(idp_no(idCode))->nick : "");
 	ans(method, handle, !idp_no(idCode), &d);
 }
 
@@ -725,7 +725,7 @@ void hspLoadTwitterFriendInfos(const ll* ids, int n, int handle)
 	sb_int(&d, n);
 	for (i = 0; i < n; i++) {
 		sb_int(&d, ids[i]);
-		sb_str(&d, M(ids[i])->nick);
+		sb_str(&d, member(ids[i])->nick);
 		sb_str(&d, image(ids[i], 1));
 	}
 	ans("OnLoadTwitterFriendInfos", handle, bad(ids, n, 1), &d);
