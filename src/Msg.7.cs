@@ -1,11 +1,10 @@
 #pragma warning disable 1591, 0612
 
 using pb = global::Google.ProtocolBuffers;
-using pb6 = global::Google.ProtocolBuffers;
 using scg = global::System.Collections.Generic;
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute(), global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
-public sealed class MsgAuthReq : pb6::GeneratedMessageLite<MsgAuthReq, MsgAuthReq.Builder> {
+public sealed class MsgAuthReq : pb::GeneratedMessageLite<MsgAuthReq, MsgAuthReq.Builder> {
   private MsgAuthReq() { }
   private static readonly MsgAuthReq defaultInstance = new MsgAuthReq().MakeReadOnly();
   /// <summary>
@@ -23,7 +22,7 @@ public sealed class MsgAuthReq : pb6::GeneratedMessageLite<MsgAuthReq, MsgAuthRe
   /// Extension field number under which this message is attached to an entry.
   /// </summary>
   public const int MsgFieldNumber = 351;
-  public static pb6::GeneratedExtensionLite<entry, MsgAuthReq> Msg;
+  public static pb::GeneratedExtensionLite<entry, MsgAuthReq> Msg;
   
   static MsgAuthReq() {
     // Touching Msg.Descriptor runs the file-level static setup that registers the Msg extension
@@ -340,7 +339,7 @@ public sealed class MsgAuthReq : pb6::GeneratedMessageLite<MsgAuthReq, MsgAuthRe
         switch (tag) {
           case 0: {
             // A zero tag never names a real field, so reaching here means the data is malformed.
-            throw pb6::InvalidProtocolBufferException.InvalidTag();
+            throw pb::InvalidProtocolBufferException.InvalidTag();
           }
           default: {
             // An end-group tag ends this message when it is being read as a nested group;
@@ -516,7 +515,7 @@ public sealed class MsgAuthReq : pb6::GeneratedMessageLite<MsgAuthReq, MsgAuthRe
 }
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute(), global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
-public sealed class MsgAuthAns : pb6::GeneratedMessageLite<MsgAuthAns, MsgAuthAns.Builder> {
+public sealed class MsgAuthAns : pb::GeneratedMessageLite<MsgAuthAns, MsgAuthAns.Builder> {
   private MsgAuthAns() { }
   private static readonly MsgAuthAns defaultInstance = new MsgAuthAns().MakeReadOnly();
   /// <summary>
@@ -529,7 +528,7 @@ public sealed class MsgAuthAns : pb6::GeneratedMessageLite<MsgAuthAns, MsgAuthAn
   /// </summary>
   private static readonly uint[] _msgAuthAnsFieldTags = new uint[] { 34, 16, 24, 8 };
   public const int MsgFieldNumber = 352;
-  public static pb6::GeneratedExtensionLite<entry, MsgAuthAns> Msg;
+  public static pb::GeneratedExtensionLite<entry, MsgAuthAns> Msg;
   
   static MsgAuthAns() {
     object.ReferenceEquals(global::Msg.Descriptor, null);
@@ -779,7 +778,7 @@ public sealed class MsgAuthAns : pb6::GeneratedMessageLite<MsgAuthAns, MsgAuthAn
         }
         switch (tag) {
           case 0: {
-            throw pb6::InvalidProtocolBufferException.InvalidTag();
+            throw pb::InvalidProtocolBufferException.InvalidTag();
           }
           default: {
             if (pb::WireFormat.IsEndGroupTag(tag)) {

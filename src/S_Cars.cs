@@ -1,5 +1,5 @@
 using pb = global::Google.ProtocolBuffers;
-using PBC = global::Google.ProtocolBuffers.Collections;
+using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
   #region Messages
@@ -49,7 +49,7 @@ using scg = global::System.Collections.Generic;
       get { return this; }
     }
 
-    private PBC::PopsicleList<global::S_Car> car_ = new PBC::PopsicleList<global::S_Car>();
+    private pbc::PopsicleList<global::S_Car> car_ = new pbc::PopsicleList<global::S_Car>();
     public scg::IList<global::S_Car> CarList {
       get { return car_; }
     }
@@ -310,7 +310,7 @@ using scg = global::System.Collections.Generic;
         return this;
       }
       
-      public PBC::IPopsicleList<global::S_Car> CarList {
+      public pbc::IPopsicleList<global::S_Car> CarList {
         get { return PrepareBuilder().car_; }
       }
       /// <summary>

@@ -507,7 +507,7 @@ public sealed class MsgSellPartsReq : Google.ProtocolBuffers.GeneratedMessageLit
   /// PopsicleList stays mutable until MakeReadOnly freezes it. After that, Add and set throw, which
   /// is why the builder always copies first.
   /// </summary>
-  private pb::Collections.PopsicleList<long> itemid_ = new pb::Collections.PopsicleList<long>();
+  private pbc::PopsicleList<long> itemid_ = new pbc::PopsicleList<long>();
   public scg::IList<long> ItemidList {
     // Read-only view. Callers cannot change a built message through it.
     get { return pbc::Lists.AsReadOnly(itemid_); }
@@ -521,7 +521,7 @@ public sealed class MsgSellPartsReq : Google.ProtocolBuffers.GeneratedMessageLit
   }
 
   public const int ItemcntFieldNumber = 3;
-  private pb::Collections.PopsicleList<int> itemcnt_ = new pb::Collections.PopsicleList<int>();
+  private pbc::PopsicleList<int> itemcnt_ = new pbc::PopsicleList<int>();
   public scg::IList<int> ItemcntList {
     get { return pbc::Lists.AsReadOnly(itemcnt_); }
   }
