@@ -283,7 +283,7 @@ public sealed class S_BattleTable : Google.ProtocolBuffers.GeneratedMessageLite<
         output.WriteMessageArray(9, field_names[9], weeklyRaceReward_);
       }
       if (weeklyRaceTrack_.Count > 0) {
-        output.WriteMessageArray(WeeklyRaceTrackFieldNumber, field_names[WeeklyRaceTrackFieldNumber], weeklyRaceTrack_);
+        output.WriteMessageArray(WeeklyRaceTrackFieldNumber, field_names[10], weeklyRaceTrack_);
       }
       
       // 写入非repeated字段
@@ -295,10 +295,10 @@ public sealed class S_BattleTable : Google.ProtocolBuffers.GeneratedMessageLite<
       }
       
       if (worldTourReward_.Count > 0) {
-        output.WriteMessageArray(WorldTourRewardFieldNumber, field_names[VersionFieldNumber], worldTourReward_);
+        output.WriteMessageArray(WorldTourRewardFieldNumber, field_names[11], worldTourReward_);
       }
       if (worldTourTrack_.Count > 0) {
-        output.WriteMessageArray(WorldTourTrackFieldNumber, field_names[HashFieldNumber], worldTourTrack_);
+        output.WriteMessageArray(WorldTourTrackFieldNumber, field_names[12], worldTourTrack_);
       }
       if (eventRaceReward_.Count > 0) {
         output.WriteMessageArray(EventRaceRewardFieldNumber, field_names[5], eventRaceReward_);

@@ -113,10 +113,10 @@ public sealed class S_CarRatings : pb::GeneratedMessageLite<S_CarRatings, S_CarR
         size += pb::CodedOutputStream.ComputeMessageSize(2, element);
       }
       if (hasVersion) {
-        size += pb::CodedOutputStream.ComputeInt64Size(11, Version);
+        size += pb::CodedOutputStream.ComputeInt64Size(VersionFieldNumber, Version);
       }
       if (hasHash) {
-        size += pb::CodedOutputStream.ComputeStringSize(12, Hash);
+        size += pb::CodedOutputStream.ComputeStringSize(HashFieldNumber, Hash);
       }
       memoizedSerializedSize = size;
       return size;

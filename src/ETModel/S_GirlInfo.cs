@@ -381,13 +381,13 @@ using scg = global::System.Collections.Generic;
       if (hasId) {
         // Int32 values are written as variable-length integers: small non-negative numbers take
         // one byte, for example 5 takes one byte, while any negative number takes ten bytes.
-        output.WriteInt32(1, field_names[PresentIcon5FieldNumber], Id);
+        output.WriteInt32(1, field_names[61], Id);
       }
       if (hasName) {
-        output.WriteString(2, field_names[PresentPrice5FieldNumber], Name);
+        output.WriteString(2, field_names[62], Name);
       }
       if (hasDesc) {
-        output.WriteString(3, field_names[ChatConditionGFieldNumber], Desc);
+        output.WriteString(3, field_names[34], Desc);
       }
       // Age is a string, not a number, so it is written with its length prefix just like Name and
       // Desc.
@@ -407,91 +407,91 @@ using scg = global::System.Collections.Generic;
         output.WriteString(8, field_names[7], AppearanceBattle);
       }
       if (hasFamiliaritySection1) {
-        output.WriteInt32(9, field_names[PresentFamiliarityCap3FieldNumber], FamiliaritySection1);
+        output.WriteInt32(9, field_names[53], FamiliaritySection1);
       }
       if (hasFamiliaritySection2) {
-        output.WriteInt32(FamiliaritySection2FieldNumber, field_names[PresentName4FieldNumber], FamiliaritySection2);
+        output.WriteInt32(FamiliaritySection2FieldNumber, field_names[54], FamiliaritySection2);
       }
       if (hasFamiliaritySection3) {
-        output.WriteInt32(FamiliaritySection3FieldNumber, field_names[PresentIcon4FieldNumber], FamiliaritySection3);
+        output.WriteInt32(FamiliaritySection3FieldNumber, field_names[55], FamiliaritySection3);
       }
       if (hasFamiliarityFactorBattle) {
-        output.WriteFloat(FamiliarityFactorBattleFieldNumber, field_names[PresentFamiliarityLv3FieldNumber], FamiliarityFactorBattle);
+        output.WriteFloat(FamiliarityFactorBattleFieldNumber, field_names[51], FamiliarityFactorBattle);
       }
       if (hasFamiliarityFactorDate) {
-        output.WriteFloat(FamiliarityFactorDateFieldNumber, field_names[PresentFamiliarityRise3FieldNumber], FamiliarityFactorDate);
+        output.WriteFloat(FamiliarityFactorDateFieldNumber, field_names[52], FamiliarityFactorDate);
       }
       if (hasRivalGirl) {
-        output.WriteInt32(RivalGirlFieldNumber, field_names[EventcgValue1FieldNumber], RivalGirl);
+        output.WriteInt32(RivalGirlFieldNumber, field_names[111], RivalGirl);
       }
       if (hasPreferencePlaceA) {
-        output.WriteInt32(PreferencePlaceAFieldNumber, field_names[AppellationFieldNumber], PreferencePlaceA);
+        output.WriteInt32(PreferencePlaceAFieldNumber, field_names[73], PreferencePlaceA);
       }
       if (hasPreferencePlaceB) {
-        output.WriteInt32(PreferencePlaceBFieldNumber, field_names[SkillsFieldNumber], PreferencePlaceB);
+        output.WriteInt32(PreferencePlaceBFieldNumber, field_names[74], PreferencePlaceB);
       }
       if (hasDislikePlace) {
-        output.WriteInt32(DislikePlaceFieldNumber, field_names[PresentName1FieldNumber], DislikePlace);
+        output.WriteInt32(DislikePlaceFieldNumber, field_names[36], DislikePlace);
       }
       if (hasDislikeCar) {
-        output.WriteString(DislikeCarFieldNumber, field_names[ChatConditionHFieldNumber], DislikeCar);
+        output.WriteString(DislikeCarFieldNumber, field_names[35], DislikeCar);
       }
       if (hasFamiliarityDrop) {
-        output.WriteFloat(FamiliarityDropFieldNumber, field_names[PresentPrice3FieldNumber], FamiliarityDrop);
+        output.WriteFloat(FamiliarityDropFieldNumber, field_names[50], FamiliarityDrop);
       }
       if (hasPeevishCondition1) {
-        output.WriteInt32(PeevishCondition1FieldNumber, field_names[HeightFieldNumber], PeevishCondition1);
+        output.WriteInt32(PeevishCondition1FieldNumber, field_names[66], PeevishCondition1);
       }
       if (hasPeevishValue1) {
-        output.WriteInt32(PeevishValue1FieldNumber, field_names[OccupationFieldNumber], PeevishValue1);
+        output.WriteInt32(PeevishValue1FieldNumber, field_names[69], PeevishValue1);
       }
       if (hasPeevishCondition2) {
-        output.WriteInt32(PeevishCondition2FieldNumber, field_names[WeightFieldNumber], PeevishCondition2);
+        output.WriteInt32(PeevishCondition2FieldNumber, field_names[67], PeevishCondition2);
       }
       if (hasPeevishValue2) {
-        output.WriteInt32(PeevishValue2FieldNumber, field_names[HobbyFieldNumber], PeevishValue2);
+        output.WriteInt32(PeevishValue2FieldNumber, field_names[70], PeevishValue2);
       }
       if (hasPeevishCondition3) {
-        output.WriteInt32(PeevishCondition3FieldNumber, field_names[BodyShapesFieldNumber], PeevishCondition3);
+        output.WriteInt32(PeevishCondition3FieldNumber, field_names[68], PeevishCondition3);
       }
       if (hasPeevishValue3) {
-        output.WriteInt32(PeevishValue3FieldNumber, field_names[NationalityFieldNumber], PeevishValue3);
+        output.WriteInt32(PeevishValue3FieldNumber, field_names[71], PeevishValue3);
       }
       if (hasSpecialDate) {
-        output.WriteInt32(SpecialDateFieldNumber, field_names[EventcgValue3FieldNumber], SpecialDate);
+        output.WriteInt32(SpecialDateFieldNumber, field_names[113], SpecialDate);
       }
       if (hasSpecialDateCondition) {
-        output.WriteInt32(SpecialDateConditionFieldNumber, field_names[EventcgValue4FieldNumber], SpecialDateCondition);
+        output.WriteInt32(SpecialDateConditionFieldNumber, field_names[114], SpecialDateCondition);
       }
       if (hasChatConditionA) {
-        output.WriteInt32(ChatConditionAFieldNumber, field_names[PeevishValue2FieldNumber], ChatConditionA);
+        output.WriteInt32(ChatConditionAFieldNumber, field_names[23], ChatConditionA);
       }
       if (hasChatConditionB) {
-        output.WriteInt32(ChatConditionBFieldNumber, field_names[PeevishCondition3FieldNumber], ChatConditionB);
+        output.WriteInt32(ChatConditionBFieldNumber, field_names[24], ChatConditionB);
       }
       if (hasChatConditionC) {
-        output.WriteInt32(ChatConditionCFieldNumber, field_names[PeevishValue3FieldNumber], ChatConditionC);
+        output.WriteInt32(ChatConditionCFieldNumber, field_names[25], ChatConditionC);
       }
       if (hasChatConditionD) {
-        output.WriteInt32(ChatConditionDFieldNumber, field_names[SpecialDateFieldNumber], ChatConditionD);
+        output.WriteInt32(ChatConditionDFieldNumber, field_names[26], ChatConditionD);
       }
       if (hasChatConditionE) {
-        output.WriteInt32(ChatConditionEFieldNumber, field_names[SpecialDateConditionFieldNumber], ChatConditionE);
+        output.WriteInt32(ChatConditionEFieldNumber, field_names[27], ChatConditionE);
       }
       if (hasChatConditionF) {
-        output.WriteInt32(ChatConditionFFieldNumber, field_names[ChatConditionAFieldNumber], ChatConditionF);
+        output.WriteInt32(ChatConditionFFieldNumber, field_names[28], ChatConditionF);
       }
       if (hasChatConditionG) {
-        output.WriteInt32(ChatConditionGFieldNumber, field_names[ChatConditionBFieldNumber], ChatConditionG);
+        output.WriteInt32(ChatConditionGFieldNumber, field_names[29], ChatConditionG);
       }
       if (hasChatConditionH) {
-        output.WriteInt32(ChatConditionHFieldNumber, field_names[ChatConditionCFieldNumber], ChatConditionH);
+        output.WriteInt32(ChatConditionHFieldNumber, field_names[30], ChatConditionH);
       }
       if (hasPresentName1) {
-        output.WriteString(PresentName1FieldNumber, field_names[GirlTouchActionFieldNumber], PresentName1);
+        output.WriteString(PresentName1FieldNumber, field_names[95], PresentName1);
       }
       if (hasPresentIcon1) {
-        output.WriteString(PresentIcon1FieldNumber, field_names[Attr3FieldNumber], PresentIcon1);
+        output.WriteString(PresentIcon1FieldNumber, field_names[90], PresentIcon1);
       }
       if (hasPresentPrice1) {
         // Some name indices are literal numbers rather than named constants; any index must stay
@@ -499,106 +499,106 @@ using scg = global::System.Collections.Generic;
         output.WriteInt32(PresentPrice1FieldNumber, field_names[100], PresentPrice1);
       }
       if (hasPresentFamiliarityLv1) {
-        output.WriteInt32(PresentFamiliarityLv1FieldNumber, field_names[CuriosityCountFieldNumber], PresentFamiliarityLv1);
+        output.WriteInt32(PresentFamiliarityLv1FieldNumber, field_names[80], PresentFamiliarityLv1);
       }
       if (hasPresentFamiliarityRise1) {
-        output.WriteInt32(PresentFamiliarityRise1FieldNumber, field_names[MainPageFieldNumber], PresentFamiliarityRise1);
+        output.WriteInt32(PresentFamiliarityRise1FieldNumber, field_names[85], PresentFamiliarityRise1);
       }
       if (hasPresentFamiliarityCap1) {
-        output.WriteInt32(PresentFamiliarityCap1FieldNumber, field_names[DateCoolTimeFieldNumber], PresentFamiliarityCap1);
+        output.WriteInt32(PresentFamiliarityCap1FieldNumber, field_names[75], PresentFamiliarityCap1);
       }
       if (hasPresentName2) {
-        output.WriteString(PresentName2FieldNumber, field_names[AttrBiasFieldNumber], PresentName2);
+        output.WriteString(PresentName2FieldNumber, field_names[96], PresentName2);
       }
       if (hasPresentIcon2) {
-        output.WriteString(PresentIcon2FieldNumber, field_names[EyeShoppingPreferenceFieldNumber], PresentIcon2);
+        output.WriteString(PresentIcon2FieldNumber, field_names[91], PresentIcon2);
       }
       if (hasPresentPrice2) {
-        output.WriteInt32(PresentPrice2FieldNumber, field_names[PresentPriceUnit1FieldNumber], PresentPrice2);
+        output.WriteInt32(PresentPrice2FieldNumber, field_names[101], PresentPrice2);
       }
       if (hasPresentFamiliarityLv2) {
-        output.WriteInt32(PresentFamiliarityLv2FieldNumber, field_names[AttrTypeFieldNumber], PresentFamiliarityLv2);
+        output.WriteInt32(PresentFamiliarityLv2FieldNumber, field_names[81], PresentFamiliarityLv2);
       }
       if (hasPresentFamiliarityRise2) {
-        output.WriteInt32(PresentFamiliarityRise2FieldNumber, field_names[AreaIDFieldNumber], PresentFamiliarityRise2);
+        output.WriteInt32(PresentFamiliarityRise2FieldNumber, field_names[86], PresentFamiliarityRise2);
       }
       if (hasPresentFamiliarityCap2) {
-        output.WriteInt32(PresentFamiliarityCap2FieldNumber, field_names[RideCoolTimeFieldNumber], PresentFamiliarityCap2);
+        output.WriteInt32(PresentFamiliarityCap2FieldNumber, field_names[76], PresentFamiliarityCap2);
       }
       if (hasPresentName3) {
-        output.WriteString(PresentName3FieldNumber, field_names[IconPosFieldNumber], PresentName3);
+        output.WriteString(PresentName3FieldNumber, field_names[97], PresentName3);
       }
       if (hasPresentIcon3) {
-        output.WriteString(PresentIcon3FieldNumber, field_names[EyeShoppingFamiliarityFieldNumber], PresentIcon3);
+        output.WriteString(PresentIcon3FieldNumber, field_names[92], PresentIcon3);
       }
       if (hasPresentPrice3) {
-        output.WriteInt32(PresentPrice3FieldNumber, field_names[PresentPriceUnit2FieldNumber], PresentPrice3);
+        output.WriteInt32(PresentPrice3FieldNumber, field_names[102], PresentPrice3);
       }
       if (hasPresentFamiliarityLv3) {
-        output.WriteInt32(PresentFamiliarityLv3FieldNumber, field_names[AttrBaseFieldNumber], PresentFamiliarityLv3);
+        output.WriteInt32(PresentFamiliarityLv3FieldNumber, field_names[82], PresentFamiliarityLv3);
       }
       if (hasPresentFamiliarityRise3) {
-        output.WriteInt32(PresentFamiliarityRise3FieldNumber, field_names[PosIDFieldNumber], PresentFamiliarityRise3);
+        output.WriteInt32(PresentFamiliarityRise3FieldNumber, field_names[87], PresentFamiliarityRise3);
       }
       if (hasPresentFamiliarityCap3) {
-        output.WriteInt32(PresentFamiliarityCap3FieldNumber, field_names[BirthdayFieldNumber], PresentFamiliarityCap3);
+        output.WriteInt32(PresentFamiliarityCap3FieldNumber, field_names[77], PresentFamiliarityCap3);
       }
       if (hasPresentName4) {
         output.WriteString(PresentName4FieldNumber, field_names[98], PresentName4);
       }
       if (hasPresentIcon4) {
-        output.WriteString(PresentIcon4FieldNumber, field_names[EyeShoppingXPFieldNumber], PresentIcon4);
+        output.WriteString(PresentIcon4FieldNumber, field_names[93], PresentIcon4);
       }
       if (hasPresentPrice4) {
-        output.WriteInt32(PresentPrice4FieldNumber, field_names[PresentPriceUnit3FieldNumber], PresentPrice4);
+        output.WriteInt32(PresentPrice4FieldNumber, field_names[103], PresentPrice4);
       }
       if (hasPresentFamiliarityLv4) {
-        output.WriteInt32(PresentFamiliarityLv4FieldNumber, field_names[AttrBonusFieldNumber], PresentFamiliarityLv4);
+        output.WriteInt32(PresentFamiliarityLv4FieldNumber, field_names[83], PresentFamiliarityLv4);
       }
       if (hasPresentFamiliarityRise4) {
-        output.WriteInt32(PresentFamiliarityRise4FieldNumber, field_names[Attr1FieldNumber], PresentFamiliarityRise4);
+        output.WriteInt32(PresentFamiliarityRise4FieldNumber, field_names[88], PresentFamiliarityRise4);
       }
       if (hasPresentFamiliarityCap4) {
-        output.WriteInt32(PresentFamiliarityCap4FieldNumber, field_names[CarLevelFieldNumber], PresentFamiliarityCap4);
+        output.WriteInt32(PresentFamiliarityCap4FieldNumber, field_names[78], PresentFamiliarityCap4);
       }
       if (hasPresentName5) {
         output.WriteString(PresentName5FieldNumber, field_names[99], PresentName5);
       }
       if (hasPresentIcon5) {
-        output.WriteString(PresentIcon5FieldNumber, field_names[FirstDatePlaceBonusFieldNumber], PresentIcon5);
+        output.WriteString(PresentIcon5FieldNumber, field_names[94], PresentIcon5);
       }
       if (hasPresentPrice5) {
-        output.WriteInt32(PresentPrice5FieldNumber, field_names[PresentPriceUnit4FieldNumber], PresentPrice5);
+        output.WriteInt32(PresentPrice5FieldNumber, field_names[104], PresentPrice5);
       }
       if (hasPresentFamiliarityLv5) {
-        output.WriteInt32(PresentFamiliarityLv5FieldNumber, field_names[SkillFactorFieldNumber], PresentFamiliarityLv5);
+        output.WriteInt32(PresentFamiliarityLv5FieldNumber, field_names[84], PresentFamiliarityLv5);
       }
       if (hasPresentFamiliarityRise5) {
-        output.WriteInt32(PresentFamiliarityRise5FieldNumber, field_names[Attr2FieldNumber], PresentFamiliarityRise5);
+        output.WriteInt32(PresentFamiliarityRise5FieldNumber, field_names[89], PresentFamiliarityRise5);
       }
       if (hasPresentFamiliarityCap5) {
-        output.WriteInt32(PresentFamiliarityCap5FieldNumber, field_names[CuriosityTimeFieldNumber], PresentFamiliarityCap5);
+        output.WriteInt32(PresentFamiliarityCap5FieldNumber, field_names[79], PresentFamiliarityCap5);
       }
       if (hasHeight) {
-        output.WriteString(HeightFieldNumber, field_names[PresentFamiliarityRise4FieldNumber], Height);
+        output.WriteString(HeightFieldNumber, field_names[58], Height);
       }
       if (hasWeight) {
-        output.WriteString(WeightFieldNumber, field_names[EventcgValue5FieldNumber], Weight);
+        output.WriteString(WeightFieldNumber, field_names[115], Weight);
       }
       if (hasBodyShapes) {
-        output.WriteString(BodyShapesFieldNumber, field_names[PeevishValue1FieldNumber], BodyShapes);
+        output.WriteString(BodyShapesFieldNumber, field_names[21], BodyShapes);
       }
       if (hasOccupation) {
-        output.WriteString(OccupationFieldNumber, field_names[PresentFamiliarityRise5FieldNumber], Occupation);
+        output.WriteString(OccupationFieldNumber, field_names[64], Occupation);
       }
       if (hasHobby) {
-        output.WriteString(HobbyFieldNumber, field_names[PresentFamiliarityCap4FieldNumber], Hobby);
+        output.WriteString(HobbyFieldNumber, field_names[59], Hobby);
       }
       if (hasNationality) {
-        output.WriteString(NationalityFieldNumber, field_names[PresentFamiliarityLv5FieldNumber], Nationality);
+        output.WriteString(NationalityFieldNumber, field_names[63], Nationality);
       }
       if (hasOrder) {
-        output.WriteInt32(OrderFieldNumber, field_names[PresentFamiliarityCap5FieldNumber], Order);
+        output.WriteInt32(OrderFieldNumber, field_names[65], Order);
       }
       if (hasAppellation) {
         // Appellation and Skills are indexed with small literal numbers, which places them near
@@ -609,10 +609,10 @@ using scg = global::System.Collections.Generic;
         output.WriteInt32(SkillsFieldNumber, field_names[4], Skills);
       }
       if (hasDateCoolTime) {
-        output.WriteFloat(DateCoolTimeFieldNumber, field_names[ChatConditionFFieldNumber], DateCoolTime);
+        output.WriteFloat(DateCoolTimeFieldNumber, field_names[33], DateCoolTime);
       }
       if (hasRideCoolTime) {
-        output.WriteFloat(RideCoolTimeFieldNumber, field_names[EventcgCondition5FieldNumber], RideCoolTime);
+        output.WriteFloat(RideCoolTimeFieldNumber, field_names[110], RideCoolTime);
       }
       if (hasBirthday) {
         // Birthday is stored as a string and written under its own tag with the name at index
@@ -620,22 +620,22 @@ using scg = global::System.Collections.Generic;
         output.WriteString(BirthdayFieldNumber, field_names[0], Birthday);
       }
       if (hasCarLevel) {
-        output.WriteInt32(CarLevelFieldNumber, field_names[PeevishCondition2FieldNumber], CarLevel);
+        output.WriteInt32(CarLevelFieldNumber, field_names[22], CarLevel);
       }
       if (hasCuriosityTime) {
-        output.WriteInt32(CuriosityTimeFieldNumber, field_names[ChatConditionEFieldNumber], CuriosityTime);
+        output.WriteInt32(CuriosityTimeFieldNumber, field_names[32], CuriosityTime);
       }
       if (hasCuriosityCount) {
-        output.WriteInt32(CuriosityCountFieldNumber, field_names[ChatConditionDFieldNumber], CuriosityCount);
+        output.WriteInt32(CuriosityCountFieldNumber, field_names[31], CuriosityCount);
       }
       if (hasAttrType) {
-        output.WriteInt32(AttrTypeFieldNumber, field_names[PeevishCondition1FieldNumber], AttrType);
+        output.WriteInt32(AttrTypeFieldNumber, field_names[20], AttrType);
       }
       if (hasAttrBase) {
-        output.WriteFloat(AttrBaseFieldNumber, field_names[DislikePlaceFieldNumber], AttrBase);
+        output.WriteFloat(AttrBaseFieldNumber, field_names[17], AttrBase);
       }
       if (hasAttrBonus) {
-        output.WriteFloat(AttrBonusFieldNumber, field_names[FamiliarityDropFieldNumber], AttrBonus);
+        output.WriteFloat(AttrBonusFieldNumber, field_names[19], AttrBonus);
       }
       if (hasSkillFactor) {
         output.WriteInt32(SkillFactorFieldNumber, field_names[3], SkillFactor);
@@ -644,106 +644,106 @@ using scg = global::System.Collections.Generic;
         output.WriteInt32(MainPageFieldNumber, field_names[1], MainPage);
       }
       if (hasAreaID) {
-        output.WriteInt32(AreaIDFieldNumber, field_names[FamiliaritySection2FieldNumber], AreaID);
+        output.WriteInt32(AreaIDFieldNumber, field_names[10], AreaID);
       }
       if (hasPosID) {
-        output.WriteInt32(PosIDFieldNumber, field_names[OrderFieldNumber], PosID);
+        output.WriteInt32(PosIDFieldNumber, field_names[72], PosID);
       }
       if (hasAttr1) {
-        output.WriteFloat(Attr1FieldNumber, field_names[RivalGirlFieldNumber], Attr1);
+        output.WriteFloat(Attr1FieldNumber, field_names[14], Attr1);
       }
       if (hasAttr2) {
-        output.WriteFloat(Attr2FieldNumber, field_names[PreferencePlaceAFieldNumber], Attr2);
+        output.WriteFloat(Attr2FieldNumber, field_names[15], Attr2);
       }
       if (hasAttr3) {
-        output.WriteFloat(Attr3FieldNumber, field_names[PreferencePlaceBFieldNumber], Attr3);
+        output.WriteFloat(Attr3FieldNumber, field_names[16], Attr3);
       }
       if (hasEyeShoppingPreference) {
-        output.WriteString(EyeShoppingPreferenceFieldNumber, field_names[PresentName3FieldNumber], EyeShoppingPreference);
+        output.WriteString(EyeShoppingPreferenceFieldNumber, field_names[48], EyeShoppingPreference);
       }
       if (hasEyeShoppingFamiliarity) {
-        output.WriteInt32(EyeShoppingFamiliarityFieldNumber, field_names[PresentFamiliarityCap2FieldNumber], EyeShoppingFamiliarity);
+        output.WriteInt32(EyeShoppingFamiliarityFieldNumber, field_names[47], EyeShoppingFamiliarity);
       }
       if (hasEyeShoppingXP) {
-        output.WriteInt32(EyeShoppingXPFieldNumber, field_names[PresentIcon3FieldNumber], EyeShoppingXP);
+        output.WriteInt32(EyeShoppingXPFieldNumber, field_names[49], EyeShoppingXP);
       }
       if (hasFirstDatePlaceBonus) {
-        output.WriteInt32(FirstDatePlaceBonusFieldNumber, field_names[PresentPrice4FieldNumber], FirstDatePlaceBonus);
+        output.WriteInt32(FirstDatePlaceBonusFieldNumber, field_names[56], FirstDatePlaceBonus);
       }
       // The getter returns the shared default instance when the backing field is null, so this
       // call always has a message to write; the presence flag, not nullness, decides whether it is
       // written at all.
       if (hasGirlTouchAction) {
-        output.WriteMessage(GirlTouchActionFieldNumber, field_names[PresentFamiliarityLv4FieldNumber], GirlTouchAction);
+        output.WriteMessage(GirlTouchActionFieldNumber, field_names[57], GirlTouchAction);
       }
       if (hasAttrBias) {
-        output.WriteInt32(AttrBiasFieldNumber, field_names[DislikeCarFieldNumber], AttrBias);
+        output.WriteInt32(AttrBiasFieldNumber, field_names[18], AttrBias);
       }
       if (hasIconPos) {
-        output.WriteInt32(IconPosFieldNumber, field_names[PresentName5FieldNumber], IconPos);
+        output.WriteInt32(IconPosFieldNumber, field_names[60], IconPos);
       }
       if (hasPresentPriceUnit1) {
-        output.WriteInt32(PresentPriceUnit1FieldNumber, field_names[PresentPriceUnit5FieldNumber], PresentPriceUnit1);
+        output.WriteInt32(PresentPriceUnit1FieldNumber, field_names[105], PresentPriceUnit1);
       }
       if (hasPresentPriceUnit2) {
-        output.WriteInt32(PresentPriceUnit2FieldNumber, field_names[EventcgCondition1FieldNumber], PresentPriceUnit2);
+        output.WriteInt32(PresentPriceUnit2FieldNumber, field_names[106], PresentPriceUnit2);
       }
       if (hasPresentPriceUnit3) {
-        output.WriteInt32(PresentPriceUnit3FieldNumber, field_names[EventcgCondition2FieldNumber], PresentPriceUnit3);
+        output.WriteInt32(PresentPriceUnit3FieldNumber, field_names[107], PresentPriceUnit3);
       }
       if (hasPresentPriceUnit4) {
-        output.WriteInt32(PresentPriceUnit4FieldNumber, field_names[EventcgCondition3FieldNumber], PresentPriceUnit4);
+        output.WriteInt32(PresentPriceUnit4FieldNumber, field_names[108], PresentPriceUnit4);
       }
       if (hasPresentPriceUnit5) {
-        output.WriteInt32(PresentPriceUnit5FieldNumber, field_names[EventcgCondition4FieldNumber], PresentPriceUnit5);
+        output.WriteInt32(PresentPriceUnit5FieldNumber, field_names[109], PresentPriceUnit5);
       }
       if (hasEventcgCondition1) {
-        output.WriteInt32(EventcgCondition1FieldNumber, field_names[PresentIcon1FieldNumber], EventcgCondition1);
+        output.WriteInt32(EventcgCondition1FieldNumber, field_names[37], EventcgCondition1);
       }
       if (hasEventcgCondition2) {
-        output.WriteInt32(EventcgCondition2FieldNumber, field_names[PresentPrice1FieldNumber], EventcgCondition2);
+        output.WriteInt32(EventcgCondition2FieldNumber, field_names[38], EventcgCondition2);
       }
       if (hasEventcgCondition3) {
-        output.WriteInt32(EventcgCondition3FieldNumber, field_names[PresentFamiliarityLv1FieldNumber], EventcgCondition3);
+        output.WriteInt32(EventcgCondition3FieldNumber, field_names[39], EventcgCondition3);
       }
       if (hasEventcgCondition4) {
-        output.WriteInt32(EventcgCondition4FieldNumber, field_names[PresentFamiliarityRise1FieldNumber], EventcgCondition4);
+        output.WriteInt32(EventcgCondition4FieldNumber, field_names[40], EventcgCondition4);
       }
       if (hasEventcgCondition5) {
-        output.WriteInt32(EventcgCondition5FieldNumber, field_names[PresentFamiliarityCap1FieldNumber], EventcgCondition5);
+        output.WriteInt32(EventcgCondition5FieldNumber, field_names[41], EventcgCondition5);
       }
       if (hasEventcgValue1) {
-        output.WriteInt32(EventcgValue1FieldNumber, field_names[PresentName2FieldNumber], EventcgValue1);
+        output.WriteInt32(EventcgValue1FieldNumber, field_names[42], EventcgValue1);
       }
       if (hasEventcgValue2) {
-        output.WriteInt32(EventcgValue2FieldNumber, field_names[PresentIcon2FieldNumber], EventcgValue2);
+        output.WriteInt32(EventcgValue2FieldNumber, field_names[43], EventcgValue2);
       }
       if (hasEventcgValue3) {
-        output.WriteInt32(EventcgValue3FieldNumber, field_names[PresentPrice2FieldNumber], EventcgValue3);
+        output.WriteInt32(EventcgValue3FieldNumber, field_names[44], EventcgValue3);
       }
       if (hasEventcgValue4) {
-        output.WriteInt32(EventcgValue4FieldNumber, field_names[PresentFamiliarityLv2FieldNumber], EventcgValue4);
+        output.WriteInt32(EventcgValue4FieldNumber, field_names[45], EventcgValue4);
       }
       if (hasEventcgValue5) {
-        output.WriteInt32(EventcgValue5FieldNumber, field_names[PresentFamiliarityRise2FieldNumber], EventcgValue5);
+        output.WriteInt32(EventcgValue5FieldNumber, field_names[46], EventcgValue5);
       }
       // Attr0 is written after Attr1 through Attr3 because its tag is higher; output order follows
       // tags, not the digit in the name.
       if (hasAttr0) {
-        output.WriteFloat(Attr0FieldNumber, field_names[FamiliarityFactorDateFieldNumber], Attr0);
+        output.WriteFloat(Attr0FieldNumber, field_names[13], Attr0);
       }
       // The repeated field has no presence flag; an empty list writes nothing, and a non-empty
       // list writes one message entry per element under the same tag, in list order.
       if (sGirlExpansionCritSet_.Count > 0) {
-        output.WriteMessageArray(SGirlExpansionCritSetFieldNumber, field_names[EventcgValue2FieldNumber], sGirlExpansionCritSet_);
+        output.WriteMessageArray(SGirlExpansionCritSetFieldNumber, field_names[112], sGirlExpansionCritSet_);
       }
       // AssignedVehicle and AssignedEffect come after the repeated crit set because their tags are
       // higher, which keeps the whole output in ascending tag order.
       if (hasAssignedVehicle) {
-        output.WriteInt32(AssignedVehicleFieldNumber, field_names[FamiliarityFactorBattleFieldNumber], AssignedVehicle);
+        output.WriteInt32(AssignedVehicleFieldNumber, field_names[12], AssignedVehicle);
       }
       if (hasAssignedEffect) {
-        output.WriteInt32(AssignedEffectFieldNumber, field_names[FamiliaritySection3FieldNumber], AssignedEffect);
+        output.WriteInt32(AssignedEffectFieldNumber, field_names[11], AssignedEffect);
       }
     }
   }
