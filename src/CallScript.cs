@@ -23,7 +23,7 @@ public sealed class CallScript : Google.ProtocolBuffers.GeneratedMessageLite<Cal
     private string name_ = string.Empty;
     private int memoizedSerializedSize = -1;
     static CallScript() {
-        object.ReferenceEquals(Msg.Descriptor, (object)null);
+        object.ReferenceEquals(Msg.Descriptor, null);
     }
     private CallScript() { }
     public static CallScript DefaultInstance {

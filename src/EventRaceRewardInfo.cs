@@ -70,14 +70,14 @@ defaultInstance; }
     public override void WriteTo(ICodedOutputStream output)
     {
         int serializedSize = this.SerializedSize;
-        string[] strArray = _eventRaceRewardInfoFieldNames;
+        string[] field_names = _eventRaceRewardInfoFieldNames;
         if (this.hasRewardId)
         {
-            output.WriteInt32(1, strArray[0], this.RewardId);
+            output.WriteInt32(1, field_names[0], this.RewardId);
         }
         if (this.hasState)
         {
-            output.WriteInt32(2, strArray[1], this.State);
+            output.WriteInt32(2, field_names[1], this.State);
         }
     }
 
@@ -227,19 +227,19 @@ this; }
         {
             this.PrepareBuilder();
             uint tag;
-            string str;
-            while (input.ReadTag(out tag, out str))
+            string field_name;
+            while (input.ReadTag(out tag, out field_name))
             {
-                if ((tag == 0) && (str != null))
+                if ((tag == 0) && (field_name != null))
                 {
-                    int num = Array.BinarySearch<string>(EventRaceRewardInfo._eventRaceRewardInfoFieldNames, str, StringComparer.Ordinal);
-                    if (num >= 0)
+                    int field_ordinal = Array.BinarySearch<string>(EventRaceRewardInfo._eventRaceRewardInfoFieldNames, field_name, StringComparer.Ordinal);
+                    if (field_ordinal >= 0)
                     {
-                        tag = EventRaceRewardInfo._eventRaceRewardInfoFieldTags[num];
+                        tag = EventRaceRewardInfo._eventRaceRewardInfoFieldTags[field_ordinal];
                     }
                     else
                     {
-                        base.ParseUnknownField(input, extensionRegistry, tag, str);
+                        base.ParseUnknownField(input, extensionRegistry, tag, field_name);
                         continue;
                     }
                 }
@@ -253,7 +253,7 @@ this; }
                         {
                             return this;
                         }
-                        base.ParseUnknownField(input, extensionRegistry, tag, str);
+                        base.ParseUnknownField(input, extensionRegistry, tag, field_name);
                         break;
 
                     case 8:

@@ -73,23 +73,23 @@ public sealed class S_DecalInfo : Google.ProtocolBuffers.GeneratedMessageLite<S_
     }
     public override int SerializedSize {
         get {
-            int num = memoizedSerializedSize;
-            if (num != -1) {
-                return num;
+            int size = memoizedSerializedSize;
+            if (size != -1) {
+                return size;
             }
-            num = 0;
+            size = 0;
             if (hasDecalId) {
-                num += Google.ProtocolBuffers.CodedOutputStream.ComputeInt32Size(2, DecalId);
+                size += Google.ProtocolBuffers.CodedOutputStream.ComputeInt32Size(2, DecalId);
             }
             foreach (S_DecalBindInfo message in DecalBindList) {
-                num += Google.ProtocolBuffers.CodedOutputStream.ComputeMessageSize(6, message);
+                size += Google.ProtocolBuffers.CodedOutputStream.ComputeMessageSize(6, message);
             }
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
     }
     public override void PrintTo(System.IO.TextWriter writer) {
-        Google.ProtocolBuffers.GeneratedMessageLite<S_DecalInfo, S_DecalInfo.Builder>.PrintField("decalId", hasDecalId, (object)decalId_, writer);
+        Google.ProtocolBuffers.GeneratedMessageLite<S_DecalInfo, S_DecalInfo.Builder>.PrintField("decalId", hasDecalId, decalId_, writer);
         Google.ProtocolBuffers.GeneratedMessageLite<S_DecalInfo, S_DecalInfo.Builder>.PrintField<S_DecalBindInfo>("decalBind", (System.Collections.Generic.IList<S_DecalBindInfo>)decalBind_, writer);
     }
     public static S_DecalInfo ParseFrom(Google.ProtocolBuffers.ICodedInputStream input) {
@@ -133,10 +133,10 @@ public sealed class S_DecalInfo : Google.ProtocolBuffers.GeneratedMessageLite<S_
         }
         private S_DecalInfo PrepareBuilder() {
             if (resultIsReadOnly) {
-                S_DecalInfo gameObject = result;
+                S_DecalInfo original = result;
                 result = new S_DecalInfo();
                 resultIsReadOnly = false;
-                MergeFrom(gameObject);
+                MergeFrom(original);
             }
             return result;
         }
@@ -199,33 +199,33 @@ public sealed class S_DecalInfo : Google.ProtocolBuffers.GeneratedMessageLite<S_
         public override S_DecalInfo.Builder MergeFrom(Google.ProtocolBuffers.ICodedInputStream input, Google.ProtocolBuffers.ExtensionRegistry extensionRegistry) {
             PrepareBuilder();
             while (true) {
-                uint num;
-                string text;
-                if (input.ReadTag(out num, out text)) {
-                    if (num == 0 && text != null) {
-                        int num2 = System.Array.BinarySearch(S_DecalInfo._sDecalInfoFieldNames, text, System.StringComparer.Ordinal);
-                        if (num2 >= 0) {
-                            num = S_DecalInfo._sDecalInfoFieldTags[num2];
+                uint tag;
+                string field_name;
+                if (input.ReadTag(out tag, out field_name)) {
+                    if (tag == 0 && field_name != null) {
+                        int field_ordinal = System.Array.BinarySearch(S_DecalInfo._sDecalInfoFieldNames, field_name, System.StringComparer.Ordinal);
+                        if (field_ordinal >= 0) {
+                            tag = S_DecalInfo._sDecalInfoFieldTags[field_ordinal];
                         }
                         else {
-                            ParseUnknownField(input, extensionRegistry, num, text);
+                            ParseUnknownField(input, extensionRegistry, tag, field_name);
                             continue;
                         }
                     }
-                    switch (num) {
+                    switch (tag) {
                     case 0u:
                         throw Google.ProtocolBuffers.InvalidProtocolBufferException.InvalidTag();
                     default:
-                        if (Google.ProtocolBuffers.WireFormat.IsEndGroupTag(num)) {
+                        if (Google.ProtocolBuffers.WireFormat.IsEndGroupTag(tag)) {
                             return this;
                         }
-                        ParseUnknownField(input, extensionRegistry, num, text);
+                        ParseUnknownField(input, extensionRegistry, tag, field_name);
                         continue;
                     case 16u:
-                        result.hasDecalId = ((Google.ProtocolBuffers.ICodedInputStream)input).ReadInt32(ref result.decalId_);
+                        result.hasDecalId = input.ReadInt32(ref result.decalId_);
                         continue;
                     case 50u:
-                        ((Google.ProtocolBuffers.ICodedInputStream)input).ReadMessageArray<S_DecalBindInfo>(num, text, result.decalBind_, S_DecalBindInfo.DefaultInstance, extensionRegistry);
+                        input.ReadMessageArray<S_DecalBindInfo>(tag, field_name, result.decalBind_, S_DecalBindInfo.DefaultInstance, extensionRegistry);
                         continue;
                     }
                 }
@@ -397,28 +397,28 @@ public sealed class S_DecalTable : Google.ProtocolBuffers.GeneratedMessageLite<S
     }
     public override int SerializedSize {
         get {
-            int num = memoizedSerializedSize;
-            if (num != -1) {
-                return (num);
+            int size = memoizedSerializedSize;
+            if (size != -1) {
+                return (size);
             }
-            num = 0;
+            size = 0;
             foreach (S_DecalInfo message in DecalInfoList) {
-                num += Google.ProtocolBuffers.CodedOutputStream.ComputeMessageSize(2, message);
+                size += Google.ProtocolBuffers.CodedOutputStream.ComputeMessageSize(2, message);
             }
             if (hasVersion) {
-                num += Google.ProtocolBuffers.CodedOutputStream.ComputeInt64Size(VersionFieldNumber, Version);
+                size += Google.ProtocolBuffers.CodedOutputStream.ComputeInt64Size(VersionFieldNumber, Version);
             }
             if (hasHash) {
-                num += Google.ProtocolBuffers.CodedOutputStream.ComputeStringSize(HashFieldNumber, Hash);
+                size += Google.ProtocolBuffers.CodedOutputStream.ComputeStringSize(HashFieldNumber, Hash);
             }
-            memoizedSerializedSize = num;
-            return num;
+            memoizedSerializedSize = size;
+            return size;
         }
     }
     public override void PrintTo(System.IO.TextWriter writer) {
         Google.ProtocolBuffers.GeneratedMessageLite<S_DecalTable, S_DecalTable.Builder>.PrintField<S_DecalInfo>("decalInfo", (System.Collections.Generic.IList<S_DecalInfo>)decalInfo_, writer);
-        Google.ProtocolBuffers.GeneratedMessageLite<S_DecalTable, S_DecalTable.Builder>.PrintField("version", hasVersion, (object)version_, writer);
-        Google.ProtocolBuffers.GeneratedMessageLite<S_DecalTable, S_DecalTable.Builder>.PrintField("hash", hasHash, (object)hash_, writer);
+        Google.ProtocolBuffers.GeneratedMessageLite<S_DecalTable, S_DecalTable.Builder>.PrintField("version", hasVersion, version_, writer);
+        Google.ProtocolBuffers.GeneratedMessageLite<S_DecalTable, S_DecalTable.Builder>.PrintField("hash", hasHash, hash_, writer);
     }
     public static S_DecalTable ParseFrom(Google.ProtocolBuffers.ICodedInputStream input) {
         return S_DecalTable.CreateBuilder().MergeFrom(input).BuildParsed();
@@ -461,10 +461,10 @@ public sealed class S_DecalTable : Google.ProtocolBuffers.GeneratedMessageLite<S
         }
         private S_DecalTable PrepareBuilder() {
             if (resultIsReadOnly) {
-                S_DecalTable gameObject = result;
+                S_DecalTable original = result;
                 result = new S_DecalTable();
                 resultIsReadOnly = false;
-                MergeFrom(gameObject);
+                MergeFrom(original);
             }
             return result;
         }
@@ -530,36 +530,36 @@ public sealed class S_DecalTable : Google.ProtocolBuffers.GeneratedMessageLite<S
         public override S_DecalTable.Builder MergeFrom(Google.ProtocolBuffers.ICodedInputStream input, Google.ProtocolBuffers.ExtensionRegistry extensionRegistry) {
             PrepareBuilder();
             while (true) {
-                uint num;
-                string text;
-                if (input.ReadTag(out num, out text)) {
-                    if (num == 0 && text != null) {
-                        int num2 = System.Array.BinarySearch(S_DecalTable._sDecalTableFieldNames, text, System.StringComparer.Ordinal);
-                        if (num2 >= 0) {
-                            num = S_DecalTable._sDecalTableFieldTags[num2];
+                uint tag;
+                string field_name;
+                if (input.ReadTag(out tag, out field_name)) {
+                    if (tag == 0 && field_name != null) {
+                        int field_ordinal = System.Array.BinarySearch(S_DecalTable._sDecalTableFieldNames, field_name, System.StringComparer.Ordinal);
+                        if (field_ordinal >= 0) {
+                            tag = S_DecalTable._sDecalTableFieldTags[field_ordinal];
                         }
                         else {
-                            ParseUnknownField(input, extensionRegistry, num, text);
+                            ParseUnknownField(input, extensionRegistry, tag, field_name);
                             continue;
                         }
                     }
-                    switch (num) {
+                    switch (tag) {
                     case 0u:
                         throw Google.ProtocolBuffers.InvalidProtocolBufferException.InvalidTag();
                     default:
-                        if (Google.ProtocolBuffers.WireFormat.IsEndGroupTag(num)) {
+                        if (Google.ProtocolBuffers.WireFormat.IsEndGroupTag(tag)) {
                             return this;
                         }
-                        ParseUnknownField(input, extensionRegistry, num, text);
+                        ParseUnknownField(input, extensionRegistry, tag, field_name);
                         continue;
                     case 18u:
-                        ((Google.ProtocolBuffers.ICodedInputStream)input).ReadMessageArray<S_DecalInfo>(num, text, result.decalInfo_, S_DecalInfo.DefaultInstance, extensionRegistry);
+                        input.ReadMessageArray<S_DecalInfo>(tag, field_name, result.decalInfo_, S_DecalInfo.DefaultInstance, extensionRegistry);
                         continue;
                     case 88u:
-                        result.hasVersion = ((Google.ProtocolBuffers.ICodedInputStream)input).ReadInt64(ref result.version_);
+                        result.hasVersion = input.ReadInt64(ref result.version_);
                         continue;
                     case 98u:
-                        result.hasHash = ((Google.ProtocolBuffers.ICodedInputStream)input).ReadString(ref result.hash_);
+                        result.hasHash = input.ReadString(ref result.hash_);
                         continue;
                     }
                 }

@@ -29,7 +29,7 @@ public sealed class HspLogin : Google.ProtocolBuffers.GeneratedMessageLite<HspLo
         defaultInstance = new HspLogin().MakeReadOnly();
         _hspLoginFieldNames = new string[]{"countryCode", "languageCode", "loginType", "memberNo", "socialInfo", "ticket"};
         _hspLoginFieldTags = new uint[]{34u, 50u, 24u, 10u, 42u, 18u};
-        object.ReferenceEquals(Msg.Descriptor, (object)null);
+        object.ReferenceEquals(Msg.Descriptor, null);
     }
     public static HspLogin DefaultInstance {
         get {
@@ -127,7 +127,7 @@ public sealed class HspLogin : Google.ProtocolBuffers.GeneratedMessageLite<HspLo
             output.WriteString(4, fieldNames[0], this.CountryCode);
         }
         if (hasSocialInfo) {
-            output.WriteMessage(5, fieldNames[4], (Google.ProtocolBuffers.IMessageLite)SocialInfo);
+            output.WriteMessage(5, fieldNames[4], SocialInfo);
         }
         if (hasLanguageCode) {
             output.WriteString(6, fieldNames[1], LanguageCode);
@@ -153,7 +153,7 @@ public sealed class HspLogin : Google.ProtocolBuffers.GeneratedMessageLite<HspLo
                 size += Google.ProtocolBuffers.CodedOutputStream.ComputeStringSize(4, this.CountryCode);
             }
             if (hasSocialInfo) {
-                size += Google.ProtocolBuffers.CodedOutputStream.ComputeMessageSize(5, (Google.ProtocolBuffers.IMessageLite)SocialInfo);
+                size += Google.ProtocolBuffers.CodedOutputStream.ComputeMessageSize(5, SocialInfo);
             }
             if (hasLanguageCode) {
                 size += Google.ProtocolBuffers.CodedOutputStream.ComputeStringSize(6, LanguageCode);
@@ -163,12 +163,12 @@ public sealed class HspLogin : Google.ProtocolBuffers.GeneratedMessageLite<HspLo
         }
     }
     public override void PrintTo(System.IO.TextWriter writer) {
-        Google.ProtocolBuffers.GeneratedMessageLite<HspLogin, HspLogin.Builder>.PrintField("memberNo", hasMemberNo, (object)memberNo_, writer);
-        Google.ProtocolBuffers.GeneratedMessageLite<HspLogin, HspLogin.Builder>.PrintField("ticket", hasTicket, (object)ticket_, writer);
-        Google.ProtocolBuffers.GeneratedMessageLite<HspLogin, HspLogin.Builder>.PrintField("loginType", hasLoginType, (object)loginType_, writer);
-        Google.ProtocolBuffers.GeneratedMessageLite<HspLogin, HspLogin.Builder>.PrintField("countryCode", hasCountryCode, (object)countryCode_, writer);
-        Google.ProtocolBuffers.GeneratedMessageLite<HspLogin, HspLogin.Builder>.PrintField("socialInfo", hasSocialInfo, (object)socialInfo_, writer);
-        Google.ProtocolBuffers.GeneratedMessageLite<HspLogin, HspLogin.Builder>.PrintField("languageCode", hasLanguageCode, (object)languageCode_, writer);
+        Google.ProtocolBuffers.GeneratedMessageLite<HspLogin, HspLogin.Builder>.PrintField("memberNo", hasMemberNo, memberNo_, writer);
+        Google.ProtocolBuffers.GeneratedMessageLite<HspLogin, HspLogin.Builder>.PrintField("ticket", hasTicket, ticket_, writer);
+        Google.ProtocolBuffers.GeneratedMessageLite<HspLogin, HspLogin.Builder>.PrintField("loginType", hasLoginType, loginType_, writer);
+        Google.ProtocolBuffers.GeneratedMessageLite<HspLogin, HspLogin.Builder>.PrintField("countryCode", hasCountryCode, countryCode_, writer);
+        Google.ProtocolBuffers.GeneratedMessageLite<HspLogin, HspLogin.Builder>.PrintField("socialInfo", hasSocialInfo, socialInfo_, writer);
+        Google.ProtocolBuffers.GeneratedMessageLite<HspLogin, HspLogin.Builder>.PrintField("languageCode", hasLanguageCode, languageCode_, writer);
     }
     public static HspLogin ParseFrom(Google.ProtocolBuffers.ICodedInputStream input) {
         return CreateBuilder().MergeFrom(input).BuildParsed();
@@ -249,14 +249,14 @@ public sealed class HspLogin : Google.ProtocolBuffers.GeneratedMessageLite<HspLo
             return result.MakeReadOnly();
         }
         public override HspLogin.Builder MergeFrom(Google.ProtocolBuffers.IMessageLite other) {
-            if ((object)other is HspLogin) {
-                return MergeFrom((HspLogin)(object)other);
+            if (other is HspLogin) {
+                return MergeFrom((HspLogin)other);
             }
             base.MergeFrom(other);
             return this;
         }
         public override HspLogin.Builder MergeFrom(HspLogin other) {
-            if ((object)other == (object)HspLogin.DefaultInstance) {
+            if (other == HspLogin.DefaultInstance) {
                 return this;
             }
             PrepareBuilder();
@@ -289,7 +289,7 @@ public sealed class HspLogin : Google.ProtocolBuffers.GeneratedMessageLite<HspLo
             string fieldName;
             while (input.ReadTag(out tag, out fieldName)) {
                 if (tag == 0u && fieldName != null) {
-                    int fieldOrdinal = System.Array.BinarySearch<string>(HspLogin._hspLoginFieldNames, fieldName, (System.Collections.Generic.IComparer<string>)System.StringComparer.Ordinal);
+                    int fieldOrdinal = System.Array.BinarySearch<string>(HspLogin._hspLoginFieldNames, fieldName, System.StringComparer.Ordinal);
                     if (fieldOrdinal >= 0) {
                         tag = HspLogin._hspLoginFieldTags[fieldOrdinal];
                     } else {
@@ -323,7 +323,7 @@ public sealed class HspLogin : Google.ProtocolBuffers.GeneratedMessageLite<HspLo
                     if (result.hasSocialInfo) {
                         subBuilder.MergeFrom(SocialInfo);
                     }
-                    input.ReadMessage((Google.ProtocolBuffers.IBuilderLite)subBuilder, extensionRegistry);
+                    input.ReadMessage(subBuilder, extensionRegistry);
                     SocialInfo = subBuilder.BuildPartial();
                     break;
                 case 50:
@@ -347,7 +347,7 @@ public sealed class HspLogin : Google.ProtocolBuffers.GeneratedMessageLite<HspLo
             }
         }
         public HspLogin.Builder SetMemberNo(string value) {
-            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull((object)value, "value");
+            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
             result.hasMemberNo = true;
             result.memberNo_ = value;
@@ -373,7 +373,7 @@ public sealed class HspLogin : Google.ProtocolBuffers.GeneratedMessageLite<HspLo
             }
         }
         public HspLogin.Builder SetTicket(string value) {
-            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull((object)value, "value");
+            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
             result.hasTicket = true;
             result.ticket_ = value;
@@ -424,7 +424,7 @@ public sealed class HspLogin : Google.ProtocolBuffers.GeneratedMessageLite<HspLo
             }
         }
         public HspLogin.Builder SetCountryCode(string value) {
-            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull((object)value, "value");
+            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
             result.hasCountryCode = true;
             result.countryCode_ = value;
@@ -450,23 +450,23 @@ public sealed class HspLogin : Google.ProtocolBuffers.GeneratedMessageLite<HspLo
             }
         }
         public HspLogin.Builder SetSocialInfo(SocialMemberInfo value) {
-            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull((object)value, "value");
+            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
             result.hasSocialInfo = true;
             result.socialInfo_ = value;
             return this;
         }
         public HspLogin.Builder SetSocialInfo(SocialMemberInfo.Builder builderForValue) {
-            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull((object)builderForValue, "builderForValue");
+            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
             PrepareBuilder();
             result.hasSocialInfo = true;
             result.socialInfo_ = builderForValue.Build();
             return this;
         }
         public HspLogin.Builder MergeSocialInfo(SocialMemberInfo value) {
-            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull((object)value, "value");
+            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
-            if (result.hasSocialInfo && (object)result.socialInfo_ != (object)SocialMemberInfo.DefaultInstance) {
+            if (result.hasSocialInfo && result.socialInfo_ != SocialMemberInfo.DefaultInstance) {
                 result.socialInfo_ = SocialMemberInfo.CreateBuilder(result.socialInfo_).MergeFrom(value).BuildPartial();
             } else {
                 result.socialInfo_ = value;
@@ -494,7 +494,7 @@ public sealed class HspLogin : Google.ProtocolBuffers.GeneratedMessageLite<HspLo
             }
         }
         public HspLogin.Builder SetLanguageCode(string value) {
-            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull((object)value, "value");
+            Google.ProtocolBuffers.ThrowHelper.ThrowIfNull(value, "value");
             PrepareBuilder();
             result.hasLanguageCode = true;
             result.languageCode_ = value;

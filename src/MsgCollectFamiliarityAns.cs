@@ -181,26 +181,26 @@ public sealed class MsgCollectFamiliarityAns : GeneratedMessageLite<MsgCollectFa
     {
         // Reading SerializedSize here fills the memoized size before any bytes are written.
         int serializedSize = this.SerializedSize;
-        string[] msgCollectFamiliarityAnsFieldNames = MsgCollectFamiliarityAns._msgCollectFamiliarityAnsFieldNames;
+        string[] field_names = MsgCollectFamiliarityAns._msgCollectFamiliarityAnsFieldNames;
         if (this.hasSeq)
         {
-            output.WriteInt32(1, msgCollectFamiliarityAnsFieldNames[3], this.Seq);
+            output.WriteInt32(1, field_names[3], this.Seq);
         }
         if (this.hasResult)
         {
-            output.WriteInt32(2, msgCollectFamiliarityAnsFieldNames[2], this.Result);
+            output.WriteInt32(2, field_names[2], this.Result);
         }
         if (this.hasGirlInfo)
         {
-            output.WriteMessage(3, msgCollectFamiliarityAnsFieldNames[1], this.GirlInfo);
+            output.WriteMessage(3, field_names[1], this.GirlInfo);
         }
         if (this.hasUserInfo)
         {
-            output.WriteMessage(5, msgCollectFamiliarityAnsFieldNames[4], this.UserInfo);
+            output.WriteMessage(5, field_names[4], this.UserInfo);
         }
         if (this.hasDeltaInfo)
         {
-            output.WriteMessage(7, msgCollectFamiliarityAnsFieldNames[0], this.DeltaInfo);
+            output.WriteMessage(7, field_names[0], this.DeltaInfo);
         }
     }
     /// <summary>
@@ -211,34 +211,34 @@ public sealed class MsgCollectFamiliarityAns : GeneratedMessageLite<MsgCollectFa
     {
         get
         {
-            int num = this.memoizedSerializedSize;
-            if (num != -1)
+            int size = this.memoizedSerializedSize;
+            if (size != -1)
             {
-                return num;
+                return size;
             }
-            num = 0;
+            size = 0;
             if (this.hasSeq)
             {
-                num += CodedOutputStream.ComputeInt32Size(1, this.Seq);
+                size += CodedOutputStream.ComputeInt32Size(1, this.Seq);
             }
             if (this.hasResult)
             {
-                num += CodedOutputStream.ComputeInt32Size(2, this.Result);
+                size += CodedOutputStream.ComputeInt32Size(2, this.Result);
             }
             if (this.hasGirlInfo)
             {
-                num += CodedOutputStream.ComputeMessageSize(3, this.GirlInfo);
+                size += CodedOutputStream.ComputeMessageSize(3, this.GirlInfo);
             }
             if (this.hasUserInfo)
             {
-                num += CodedOutputStream.ComputeMessageSize(5, this.UserInfo);
+                size += CodedOutputStream.ComputeMessageSize(5, this.UserInfo);
             }
             if (this.hasDeltaInfo)
             {
-                num += CodedOutputStream.ComputeMessageSize(7, this.DeltaInfo);
+                size += CodedOutputStream.ComputeMessageSize(7, this.DeltaInfo);
             }
-            this.memoizedSerializedSize = num;
-            return num;
+            this.memoizedSerializedSize = size;
+            return size;
         }
     }
     /// <summary>
@@ -447,27 +447,27 @@ public sealed class MsgCollectFamiliarityAns : GeneratedMessageLite<MsgCollectFa
         public override MsgCollectFamiliarityAns.Builder MergeFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry)
         {
             this.PrepareBuilder();
-            uint num;
-            string text;
-            while (input.ReadTag(out num, out text))
+            uint tag;
+            string field_name;
+            while (input.ReadTag(out tag, out field_name))
             {
                 // A zero tag paired with a name means the stream identifies fields by name. The
                 // name is mapped to its numeric tag through the sorted arrays, and names that are
                 // not found are treated as unknown fields.
-                if (num == 0u && text != null)
+                if (tag == 0u && field_name != null)
                 {
-                    int num2 = Array.BinarySearch<string>(MsgCollectFamiliarityAns._msgCollectFamiliarityAnsFieldNames, text, StringComparer.Ordinal);
-                    if (num2 >= 0)
+                    int field_ordinal = Array.BinarySearch<string>(MsgCollectFamiliarityAns._msgCollectFamiliarityAnsFieldNames, field_name, StringComparer.Ordinal);
+                    if (field_ordinal >= 0)
                     {
-                        num = MsgCollectFamiliarityAns._msgCollectFamiliarityAnsFieldTags[num2];
+                        tag = MsgCollectFamiliarityAns._msgCollectFamiliarityAnsFieldTags[field_ordinal];
                     }
                     else
                     {
-                        this.ParseUnknownField(input, extensionRegistry, num, text);
+                        this.ParseUnknownField(input, extensionRegistry, tag, field_name);
                         continue;
                     }
                 }
-                switch (num)
+                switch (tag)
                 {
                     // Tag 0 is never valid on the wire.
                     case 0u:
@@ -475,11 +475,11 @@ public sealed class MsgCollectFamiliarityAns : GeneratedMessageLite<MsgCollectFa
                     default:
                         // An end-group tag ends this message when it is read as a nested group, so
                         // control returns to the caller.
-                        if (WireFormat.IsEndGroupTag(num))
+                        if (WireFormat.IsEndGroupTag(tag))
                         {
                             return this;
                         }
-                        this.ParseUnknownField(input, extensionRegistry, num, text);
+                        this.ParseUnknownField(input, extensionRegistry, tag, field_name);
                         break;
                     case 8u:
                         this.result.hasSeq = input.ReadInt32(ref this.result.seq_);
@@ -491,35 +491,35 @@ public sealed class MsgCollectFamiliarityAns : GeneratedMessageLite<MsgCollectFa
                     // rather than replacing it. Only then is the result stored through the setter.
                     case 26u:
                     {
-                        MyGirlInfo.Builder builder = MyGirlInfo.CreateBuilder();
+                        MyGirlInfo.Builder subBuilder = MyGirlInfo.CreateBuilder();
                         if (this.result.hasGirlInfo)
                         {
-                            builder.MergeFrom(this.GirlInfo);
+                            subBuilder.MergeFrom(this.GirlInfo);
                         }
-                        input.ReadMessage(builder, extensionRegistry);
-                        this.GirlInfo = builder.BuildPartial();
+                        input.ReadMessage(subBuilder, extensionRegistry);
+                        this.GirlInfo = subBuilder.BuildPartial();
                         break;
                     }
                     case 42u:
                     {
-                        UserInfo.Builder builder2 = UserInfo.CreateBuilder();
+                        UserInfo.Builder subBuilder = UserInfo.CreateBuilder();
                         if (this.result.hasUserInfo)
                         {
-                            builder2.MergeFrom(this.UserInfo);
+                            subBuilder.MergeFrom(this.UserInfo);
                         }
-                        input.ReadMessage(builder2, extensionRegistry);
-                        this.UserInfo = builder2.BuildPartial();
+                        input.ReadMessage(subBuilder, extensionRegistry);
+                        this.UserInfo = subBuilder.BuildPartial();
                         break;
                     }
                     case 58u:
                     {
-                        UserDeltaInfo.Builder builder3 = UserDeltaInfo.CreateBuilder();
+                        UserDeltaInfo.Builder subBuilder = UserDeltaInfo.CreateBuilder();
                         if (this.result.hasDeltaInfo)
                         {
-                            builder3.MergeFrom(this.DeltaInfo);
+                            subBuilder.MergeFrom(this.DeltaInfo);
                         }
-                        input.ReadMessage(builder3, extensionRegistry);
-                        this.DeltaInfo = builder3.BuildPartial();
+                        input.ReadMessage(subBuilder, extensionRegistry);
+                        this.DeltaInfo = subBuilder.BuildPartial();
                         break;
                     }
                 }

@@ -81,14 +81,14 @@ defaultInstance; }
     {
         // Reading SerializedSize here fills the cache before the fields are written.
         int serializedSize = this.SerializedSize;
-        string[] strArray = _msgEventRaceRewardReqFieldNames;
+        string[] field_names = _msgEventRaceRewardReqFieldNames;
         if (this.hasSeq)
         {
-            output.WriteInt32(1, strArray[0], this.Seq);
+            output.WriteInt32(1, field_names[0], this.Seq);
         }
         if (this.hasZoneId)
         {
-            output.WriteInt32(2, strArray[1], this.ZoneId);
+            output.WriteInt32(2, field_names[1], this.ZoneId);
         }
     }
 
@@ -263,19 +263,19 @@ this; }
             // When a field arrives by name instead of number, ReadTag yields tag 0 plus the name.
             // The name is looked up by ordinal binary search, so the names array must stay sorted
             // ordinally and index-aligned with the tags array.
-            string str;
-            while (input.ReadTag(out tag, out str))
+            string field_name;
+            while (input.ReadTag(out tag, out field_name))
             {
-                if ((tag == 0) && (str != null))
+                if ((tag == 0) && (field_name != null))
                 {
-                    int num = Array.BinarySearch<string>(MsgEventRaceRewardReq._msgEventRaceRewardReqFieldNames, str, StringComparer.Ordinal);
-                    if (num >= 0)
+                    int field_ordinal = Array.BinarySearch<string>(MsgEventRaceRewardReq._msgEventRaceRewardReqFieldNames, field_name, StringComparer.Ordinal);
+                    if (field_ordinal >= 0)
                     {
-                        tag = MsgEventRaceRewardReq._msgEventRaceRewardReqFieldTags[num];
+                        tag = MsgEventRaceRewardReq._msgEventRaceRewardReqFieldTags[field_ordinal];
                     }
                     else
                     {
-                        base.ParseUnknownField(input, extensionRegistry, tag, str);
+                        base.ParseUnknownField(input, extensionRegistry, tag, field_name);
                         continue;
                     }
                 }
@@ -293,7 +293,7 @@ this; }
                         {
                             return this;
                         }
-                        base.ParseUnknownField(input, extensionRegistry, tag, str);
+                        base.ParseUnknownField(input, extensionRegistry, tag, field_name);
                         break;
 
                     case 8:

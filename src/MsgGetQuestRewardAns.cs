@@ -152,10 +152,10 @@ public sealed class MsgGetQuestRewardAns : GeneratedMessageLite<MsgGetQuestRewar
 					// Text-format input arrives with field 0 and a name, so the name is looked up
 					// in the sorted names array to recover the wire tag. BinarySearch needs that
 					// array in ordinal order.
-					int num = global::System.Array.BinarySearch(MsgGetQuestRewardAns._msgGetQuestRewardAnsFieldNames, name, global::System.StringComparer.Ordinal);
-					if (num >= 0)
+					int field_ordinal = global::System.Array.BinarySearch(MsgGetQuestRewardAns._msgGetQuestRewardAnsFieldNames, name, global::System.StringComparer.Ordinal);
+					if (field_ordinal >= 0)
 					{
-						field = MsgGetQuestRewardAns._msgGetQuestRewardAnsFieldTags[num];
+						field = MsgGetQuestRewardAns._msgGetQuestRewardAnsFieldTags[field_ordinal];
 					}
 					else
 					{
@@ -189,57 +189,57 @@ public sealed class MsgGetQuestRewardAns : GeneratedMessageLite<MsgGetQuestRewar
 				{
 					// When a message field repeats in the stream, the new bytes are merged into
 					// what was already read instead of replacing it.
-					global::QuestInfo.Builder builder6 = global::QuestInfo.CreateBuilder();
+					global::QuestInfo.Builder subBuilder = global::QuestInfo.CreateBuilder();
 					if (result.hasQuestInfo)
 					{
-						builder6.MergeFrom(QuestInfo);
+						subBuilder.MergeFrom(QuestInfo);
 					}
-					input.ReadMessage(builder6, extensionRegistry);
-					QuestInfo = builder6.BuildPartial();
+					input.ReadMessage(subBuilder, extensionRegistry);
+					QuestInfo = subBuilder.BuildPartial();
 					break;
 				}
 				case 42u:
 				{
-					global::UserInfo.Builder builder5 = global::UserInfo.CreateBuilder();
+					global::UserInfo.Builder subBuilder = global::UserInfo.CreateBuilder();
 					if (result.hasUserInfo)
 					{
-						builder5.MergeFrom(UserInfo);
+						subBuilder.MergeFrom(UserInfo);
 					}
-					input.ReadMessage(builder5, extensionRegistry);
-					UserInfo = builder5.BuildPartial();
+					input.ReadMessage(subBuilder, extensionRegistry);
+					UserInfo = subBuilder.BuildPartial();
 					break;
 				}
 				case 58u:
 				{
-					MyGirlInfo.Builder builder4 = MyGirlInfo.CreateBuilder();
+					MyGirlInfo.Builder subBuilder = MyGirlInfo.CreateBuilder();
 					if (result.hasGirlInfo)
 					{
-						builder4.MergeFrom(GirlInfo);
+						subBuilder.MergeFrom(GirlInfo);
 					}
-					input.ReadMessage(builder4, extensionRegistry);
-					GirlInfo = builder4.BuildPartial();
+					input.ReadMessage(subBuilder, extensionRegistry);
+					GirlInfo = subBuilder.BuildPartial();
 					break;
 				}
 				case 74u:
 				{
-					global::RewardInfo.Builder builder3 = global::RewardInfo.CreateBuilder();
+					global::RewardInfo.Builder subBuilder = global::RewardInfo.CreateBuilder();
 					if (result.hasRewardInfo)
 					{
-						builder3.MergeFrom(RewardInfo);
+						subBuilder.MergeFrom(RewardInfo);
 					}
-					input.ReadMessage(builder3, extensionRegistry);
-					RewardInfo = builder3.BuildPartial();
+					input.ReadMessage(subBuilder, extensionRegistry);
+					RewardInfo = subBuilder.BuildPartial();
 					break;
 				}
 				case 90u:
 				{
-					CharPropertySet.Builder builder2 = CharPropertySet.CreateBuilder();
+					CharPropertySet.Builder subBuilder = CharPropertySet.CreateBuilder();
 					if (result.hasPropertySet)
 					{
-						builder2.MergeFrom(PropertySet);
+						subBuilder.MergeFrom(PropertySet);
 					}
-					input.ReadMessage(builder2, extensionRegistry);
-					PropertySet = builder2.BuildPartial();
+					input.ReadMessage(subBuilder, extensionRegistry);
+					PropertySet = subBuilder.BuildPartial();
 					break;
 				}
 				}
@@ -684,32 +684,32 @@ public sealed class MsgGetQuestRewardAns : GeneratedMessageLite<MsgGetQuestRewar
 	{
 		// Read for its side effect: it computes and caches the sizes before writing.
 		int serializedSize = SerializedSize;
-		string[] msgGetQuestRewardAnsFieldNames = _msgGetQuestRewardAnsFieldNames;
+		string[] field_names = _msgGetQuestRewardAnsFieldNames;
 		if (hasSeq)
 		{
-			output.WriteInt32(1, msgGetQuestRewardAnsFieldNames[4], Seq);
+			output.WriteInt32(1, field_names[4], Seq);
 		}
 		// Fields are written in field-number order, and only when their has-flag is set. A message
 		// with nothing set serializes to zero bytes.
 		if (hasQuestInfo)
 		{
-			output.WriteMessage(3, msgGetQuestRewardAnsFieldNames[2], QuestInfo);
+			output.WriteMessage(3, field_names[2], QuestInfo);
 		}
 		if (hasUserInfo)
 		{
-			output.WriteMessage(5, msgGetQuestRewardAnsFieldNames[5], UserInfo);
+			output.WriteMessage(5, field_names[5], UserInfo);
 		}
 		if (hasGirlInfo)
 		{
-			output.WriteMessage(7, msgGetQuestRewardAnsFieldNames[0], GirlInfo);
+			output.WriteMessage(7, field_names[0], GirlInfo);
 		}
 		if (hasRewardInfo)
 		{
-			output.WriteMessage(9, msgGetQuestRewardAnsFieldNames[3], RewardInfo);
+			output.WriteMessage(9, field_names[3], RewardInfo);
 		}
 		if (hasPropertySet)
 		{
-			output.WriteMessage(11, msgGetQuestRewardAnsFieldNames[1], PropertySet);
+			output.WriteMessage(11, field_names[1], PropertySet);
 		}
 	}
 
@@ -717,40 +717,40 @@ public sealed class MsgGetQuestRewardAns : GeneratedMessageLite<MsgGetQuestRewar
 	{
 		get
 		{
-			int num = memoizedSerializedSize;
-			if (num != -1)
+			int size = memoizedSerializedSize;
+			if (size != -1)
 			{
-				return num;
+				return size;
 			}
-			num = 0;
+			size = 0;
 			if (hasSeq)
 			{
 				// Each term includes the tag and the payload. For example, seq = 5 costs 1 tag
 				// byte plus 1 varint byte, which is 2. A negative seq takes 10 varint bytes.
-				num += CodedOutputStream.ComputeInt32Size(1, Seq);
+				size += CodedOutputStream.ComputeInt32Size(1, Seq);
 			}
 			if (hasQuestInfo)
 			{
-				num += CodedOutputStream.ComputeMessageSize(3, QuestInfo);
+				size += CodedOutputStream.ComputeMessageSize(3, QuestInfo);
 			}
 			if (hasUserInfo)
 			{
-				num += CodedOutputStream.ComputeMessageSize(5, UserInfo);
+				size += CodedOutputStream.ComputeMessageSize(5, UserInfo);
 			}
 			if (hasGirlInfo)
 			{
-				num += CodedOutputStream.ComputeMessageSize(7, GirlInfo);
+				size += CodedOutputStream.ComputeMessageSize(7, GirlInfo);
 			}
 			if (hasRewardInfo)
 			{
-				num += CodedOutputStream.ComputeMessageSize(9, RewardInfo);
+				size += CodedOutputStream.ComputeMessageSize(9, RewardInfo);
 			}
 			if (hasPropertySet)
 			{
-				num += CodedOutputStream.ComputeMessageSize(11, PropertySet);
+				size += CodedOutputStream.ComputeMessageSize(11, PropertySet);
 			}
-			memoizedSerializedSize = num;
-			return num;
+			memoizedSerializedSize = size;
+			return size;
 		}
 	}
 

@@ -121,14 +121,14 @@ public sealed class MsgGiftPartsReq : GeneratedMessageLite<MsgGiftPartsReq, MsgG
     {
         // Reading SerializedSize here fills the memoized size before any bytes are written.
         int serializedSize = this.SerializedSize;
-        string[] msgGiftPartsReqFieldNames = MsgGiftPartsReq._msgGiftPartsReqFieldNames;
+        string[] field_names = MsgGiftPartsReq._msgGiftPartsReqFieldNames;
         if (this.hasSeq)
         {
-            output.WriteInt32(1, msgGiftPartsReqFieldNames[1], this.Seq);
+            output.WriteInt32(1, field_names[1], this.Seq);
         }
         if (this.hasItem)
         {
-            output.WriteMessage(2, msgGiftPartsReqFieldNames[0], this.Item);
+            output.WriteMessage(2, field_names[0], this.Item);
         }
     }
     /// <summary>
@@ -138,22 +138,22 @@ public sealed class MsgGiftPartsReq : GeneratedMessageLite<MsgGiftPartsReq, MsgG
     {
         get
         {
-            int num = this.memoizedSerializedSize;
-            if (num != -1)
+            int size = this.memoizedSerializedSize;
+            if (size != -1)
             {
-                return num;
+                return size;
             }
-            num = 0;
+            size = 0;
             if (this.hasSeq)
             {
-                num += CodedOutputStream.ComputeInt32Size(1, this.Seq);
+                size += CodedOutputStream.ComputeInt32Size(1, this.Seq);
             }
             if (this.hasItem)
             {
-                num += CodedOutputStream.ComputeMessageSize(2, this.Item);
+                size += CodedOutputStream.ComputeMessageSize(2, this.Item);
             }
-            this.memoizedSerializedSize = num;
-            return num;
+            this.memoizedSerializedSize = size;
+            return size;
         }
     }
     public override void PrintTo(TextWriter writer)
@@ -319,36 +319,36 @@ public sealed class MsgGiftPartsReq : GeneratedMessageLite<MsgGiftPartsReq, MsgG
         public override MsgGiftPartsReq.Builder MergeFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry)
         {
             this.PrepareBuilder();
-            uint num;
-            string text;
-            while (input.ReadTag(out num, out text))
+            uint tag;
+            string field_name;
+            while (input.ReadTag(out tag, out field_name))
             {
                 // A zero tag with a name is resolved through the sorted name array. Unknown names
                 // go to ParseUnknownField.
-                if (num == 0u && text != null)
+                if (tag == 0u && field_name != null)
                 {
-                    int num2 = Array.BinarySearch<string>(MsgGiftPartsReq._msgGiftPartsReqFieldNames, text, StringComparer.Ordinal);
-                    if (num2 >= 0)
+                    int field_ordinal = Array.BinarySearch<string>(MsgGiftPartsReq._msgGiftPartsReqFieldNames, field_name, StringComparer.Ordinal);
+                    if (field_ordinal >= 0)
                     {
-                        num = MsgGiftPartsReq._msgGiftPartsReqFieldTags[num2];
+                        tag = MsgGiftPartsReq._msgGiftPartsReqFieldTags[field_ordinal];
                     }
                     else
                     {
-                        this.ParseUnknownField(input, extensionRegistry, num, text);
+                        this.ParseUnknownField(input, extensionRegistry, tag, field_name);
                         continue;
                     }
                 }
-                switch (num)
+                switch (tag)
                 {
                     // A zero tag without a name is rejected as invalid.
                     case 0u:
                         throw InvalidProtocolBufferException.InvalidTag();
                     default:
-                        if (WireFormat.IsEndGroupTag(num))
+                        if (WireFormat.IsEndGroupTag(tag))
                         {
                             return this;
                         }
-                        this.ParseUnknownField(input, extensionRegistry, num, text);
+                        this.ParseUnknownField(input, extensionRegistry, tag, field_name);
                         break;
                     case 8u:
                         this.result.hasSeq = input.ReadInt32(ref this.result.seq_);

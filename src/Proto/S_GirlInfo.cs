@@ -22,7 +22,7 @@ using scg = global::System.Collections.Generic;
         // could change nothing, so the method returns before PrepareBuilder runs. A different
         // instance that simply has no fields set still goes through every check below and ends in
         // the same state.
-        if ((object) other == (object) global::S_GirlInfo.DefaultInstance) return this;
+        if (other == global::S_GirlInfo.DefaultInstance) return this;
         // Must run before the first write to result. Every setter and clear method below also
         // calls it first.
         PrepareBuilder();
